@@ -1,0 +1,19 @@
+using System;
+using System.Threading.Tasks;
+
+namespace UnityEngine.Internal.Types {
+	/// <summary>
+	/// Binds the TaskCreationOptions enum. It registers no native entry points.
+	/// </summary>
+	public sealed class TaskCreationOptionsTypeInfo : NativeTypeBinding {
+		public TaskCreationOptionsTypeInfo() : base() {
+		}
+		
+		/// <summary>
+		/// Only the enum type is reported. No slot offsets belong to it.
+		/// </summary>
+		public override Type GetSystemType() {
+			return typeof(global::System.Threading.Tasks.TaskCreationOptions);
+		}
+	}
+}

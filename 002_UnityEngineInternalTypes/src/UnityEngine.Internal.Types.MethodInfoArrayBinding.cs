@@ -1,0 +1,24 @@
+namespace UnityEngine.Internal.Types
+{
+    using System;
+    using System.Reflection;
+    using UnityEngine;
+
+    /// <summary>
+    /// MethodInfo arrays need no bridge slots; this binding only reports the type.
+    /// </summary>
+    public sealed class MethodInfoArrayBinding : NativeTypeBinding
+    {
+        public MethodInfoArrayBinding()
+        {
+        }
+
+        /// <summary>
+        /// Reports the array type, not the element type.
+        /// </summary>
+        public override Type GetSystemType()
+        {
+            return (typeof(MethodInfo[]));
+        }
+    }
+}

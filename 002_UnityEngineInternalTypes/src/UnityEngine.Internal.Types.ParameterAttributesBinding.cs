@@ -1,0 +1,24 @@
+namespace UnityEngine.Internal.Types
+{
+    using System;
+    using System.Reflection;
+    using UnityEngine;
+
+    /// <summary>
+    /// ParameterAttributes needs no bridge slots; this binding only reports the type.
+    /// </summary>
+    public sealed class ParameterAttributesBinding : NativeTypeBinding
+    {
+        public ParameterAttributesBinding()
+        {
+        }
+
+        /// <summary>
+        /// Reports the enum type for this binding.
+        /// </summary>
+        public override Type GetSystemType()
+        {
+            return (typeof(ParameterAttributes));
+        }
+    }
+}

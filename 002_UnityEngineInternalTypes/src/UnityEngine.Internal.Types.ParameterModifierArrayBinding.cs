@@ -1,0 +1,24 @@
+namespace UnityEngine.Internal.Types
+{
+    using System;
+    using System.Reflection;
+    using UnityEngine;
+
+    /// <summary>
+    /// ParameterModifier arrays need no bridge slots; this binding only reports the type.
+    /// </summary>
+    public sealed class ParameterModifierArrayBinding : NativeTypeBinding
+    {
+        public ParameterModifierArrayBinding()
+        {
+        }
+
+        /// <summary>
+        /// Reports the array type, not the element type.
+        /// </summary>
+        public override Type GetSystemType()
+        {
+            return (typeof(ParameterModifier[]));
+        }
+    }
+}

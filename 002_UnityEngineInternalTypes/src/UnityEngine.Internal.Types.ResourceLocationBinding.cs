@@ -1,0 +1,24 @@
+namespace UnityEngine.Internal.Types
+{
+    using System;
+    using System.Reflection;
+    using UnityEngine;
+
+    /// <summary>
+    /// ResourceLocation needs no bridge slots; this binding only reports the type.
+    /// </summary>
+    public sealed class ResourceLocationBinding : NativeTypeBinding
+    {
+        public ResourceLocationBinding()
+        {
+        }
+
+        /// <summary>
+        /// Reports the enum type for this binding.
+        /// </summary>
+        public override Type GetSystemType()
+        {
+            return (typeof(ResourceLocation));
+        }
+    }
+}
