@@ -6,6 +6,7 @@ using UnityEngine.Internal.Types;
 using Interop;
 using ZalsaNo;
 using ZalsaNo.Models;
+using __n0b3ddcca6940037450863792 = UnityEngine.Internal.Types.NativeTypeBinding;
 
 namespace Interop {
     /// <summary>
@@ -29,29 +30,22 @@ namespace UnityEngine.Internal {
     public static class UnityTypeHandles {
         /// <summary>
         /// Maps a numeric type id to a new descriptor object and returns it as a GCHandle pointer.
-        /// The ids form one contiguous block: 891 to 918 are the numbered descriptors, and 919, 920
-        /// and 921 are the API, gender and parameter descriptors. Callers depend on these numbers,
-        /// so an existing id must never be renumbered or reused for another type.
+        /// 895 to 918 are the numbered descriptors, and 919, 920 and 921 are the API, gender and
+        /// parameter descriptors; 891 to 894 name no descriptor and answer IntPtr.Zero. Callers
+        /// depend on these numbers, so an existing id must never be renumbered or reused for
+        /// another type.
         /// </summary>
         public static System.IntPtr GetUnityType(int id) {
             switch (id) {
-            // Any id outside 891 to 921, including zero and negative ids, yields IntPtr.Zero. The
+            // Any id outside 895 to 921, including zero and negative ids, yields IntPtr.Zero. The
             // caller has to test for zero before converting the result back into a handle.
             default:
                 return System.IntPtr.Zero;
-            case 891:
+            case 895:
                 // Every call allocates a fresh descriptor and a new Normal GCHandle. That handle
                 // keeps the descriptor alive until GCHandle.FromIntPtr(ptr).Free() is called on
                 // it. Calling twice with the same id gives two distinct handles to two separate
                 // objects.
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor891()));
-            case 892:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor892()));
-            case 893:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor893()));
-            case 894:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor894()));
-            case 895:
                 return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor895()));
             case 896:
                 return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor896()));

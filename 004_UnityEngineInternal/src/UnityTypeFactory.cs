@@ -1,6 +1,7 @@
 using System;
 using XboxLIVE.Model;
 using System.Runtime.InteropServices;
+using UnityTypeInfo = UnityEngine.Internal.Types.NativeTypeBinding;
 namespace UnityEngine.Internal {
     public static class UnityTypeFactory {
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using __n0b3ddcca6940037450863792 = UnityEngine.Internal.Types.NativeTypeBinding;
 namespace UnityEngine.Internal {
     public static class TypeHandleFactory {
         public static IntPtr GetUnityType(int id) {

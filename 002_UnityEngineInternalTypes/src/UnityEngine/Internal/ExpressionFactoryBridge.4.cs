@@ -9,7 +9,7 @@ namespace UnityEngine.Internal {
     /// return -1L, so the caller can tell them apart from handle-returning methods only by knowing
     /// which entry it called.
     /// </summary>
-    public static class ExpressionFactoryBridge
+    public static partial class ExpressionFactoryBridge
     {
         /// <summary>
         /// Value results such as ints, bools and enums are boxed by ObjectToGCHandle, so every

@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
-using Pathfinding.Serialization.JsonFx;
 using UnityEngine.UI;
-using Microsoft.Xna.Framework;
 
 namespace UnityEngine.Internal
 {

@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.InteropServices;
+using UnityEngine.Internal.Types;
+using WinRTBridge;
+using Xunit;
+
+namespace Tests {
+	/// <summary>
+	/// Does what the engine does: owns the table that bindings write into, asks a GetUnityType for a
+	/// descriptor and calls a slot in the calling shape.
+	/// </summary>
+	public static unsafe class Engine {
+		static Engine() {
+			NativeBlock.data = (nint)NativeMemory.AllocZeroed(460000);
+		}
+
+		public static NativeTypeBinding Describe(Func<int, IntPtr> getUnityType, int id) {
+			IntPtr p = getUnityType(id);
+			return p == IntPtr.Zero ? null : (NativeTypeBinding)GCHandle.FromIntPtr(p).Target;
+		}
+
+		public static long H(object o) { return GCHandledObjects.ObjectToGCHandle(o); }
+
+		/// <summary>A string argument: a pointer to UTF-16 text, kept alive for the test's run.</summary>
+		public static long S(string s) { return s == null ? 0L : (long)Marshal.StringToHGlobalUni(s); }
+
+		public static long I(int v) { return (long)(uint)v; }
+
+		public static long B(bool v) { return v ? 1L : 0L; }
+	}
+}
