@@ -19,6 +19,19 @@ namespace Tests {
 			return p == IntPtr.Zero ? null : (NativeTypeBinding)GCHandle.FromIntPtr(p).Target;
 		}
 
+		/// <summary>Builds binding id through 002's GetUnityType and calls the slot at offset.</summary>
+		public static object Call(int id, int offset, object instance, params long[] args) {
+			return GCHandledObjects.GCHandleToObject(Raw(id, offset, instance, args));
+		}
+
+		public static long Raw(int id, int offset, object instance, params long[] args) {
+			Assert.NotNull(Describe(UnityEngine.Internal.UnityTypeHandles.GetUnityType, id));
+			nint fn = *(nint*)(NativeBlock.data + offset);
+			fixed (long* a = args.Length == 0 ? new long[1] : args) {
+				return ((delegate*<long, long*, long>)fn)(GCHandledObjects.ObjectToGCHandle(instance), a);
+			}
+		}
+
 		public static long H(object o) { return GCHandledObjects.ObjectToGCHandle(o); }
 
 		/// <summary>A string argument: a pointer to UTF-16 text, kept alive for the test's run.</summary>

@@ -21,6 +21,216 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DeactivatedEventArgsTypeDescriptor(), GCHandleType.Normal ) );
 			case 0x3ae:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DeactivationReasonTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3af:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.SafeHandleZeroOrMinusOneIsInvalidTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b0:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.SafeWaitHandleTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b1:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ActionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b2:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AggregateExceptionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b3:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ArrayTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b4:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AttributeTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b5:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AttributeArrayTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b6:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.BoolTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b7:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ByteTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b8:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DictionaryEntryTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3b9:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringObjectDictionaryTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3ba:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringObjectKeyValueCollectionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3bb:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectCollectionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3bc:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ChallengeComparerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3bd:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.PartDescComparerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3be:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNodeComparerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3bf:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.GameObjectComparerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c0:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringObjectDictionaryInterfaceTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c1:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LocalizationEntryEnumerableTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c2:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CharEnumerableTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c3:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringObjectKeyValueEnumerableTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c4:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectEnumerableTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c5:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNodeEqualityComparerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c6:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectListInterfaceTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c7:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringObjectKeyValueReadOnlyCollectionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c8:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectReadOnlyCollectionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3c9:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringObjectReadOnlyDictionaryTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3ca:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectReadOnlyListTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3cb:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectListTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3cd:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CollectionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3ce:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ComparerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3cf:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DictionaryTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d0:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DictionaryEnumeratorTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d1:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.EnumerableTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d2:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.EnumeratorTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d3:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.EqualityComparerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d4:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ListTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d5:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StructuralComparableTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d6:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StructuralEquatableTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d7:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AssemblyHashAlgorithmTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d8:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AssemblyVersionCompatibilityTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3d9:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DateTimeTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3da:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DateTimeOffsetTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3db:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DayOfWeekTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3dc:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DecimalTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3dd:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DelegateTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3de:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DoubleTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x447:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberFilterBinding(), GCHandleType.Normal ) );
+			case 0x449:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberInfoArrayBinding(), GCHandleType.Normal ) );
+			case 0x44a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberTypesBinding(), GCHandleType.Normal ) );
+			case 0x44b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodAttributesBinding(), GCHandleType.Normal ) );
+			case 0x44d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodBaseArrayBinding(), GCHandleType.Normal ) );
+			case 0x44e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodImplAttributesBinding(), GCHandleType.Normal ) );
+			case 0x450:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodInfoArrayBinding(), GCHandleType.Normal ) );
+			case 0x452:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ModuleArrayBinding(), GCHandleType.Normal ) );
+			case 0x453:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterAttributesBinding(), GCHandleType.Normal ) );
+			case 0x455:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterInfoArrayBinding(), GCHandleType.Normal ) );
+			case 0x456:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterModifierArrayBinding(), GCHandleType.Normal ) );
+			case 0x457:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.PropertyAttributesBinding(), GCHandleType.Normal ) );
+			case 0x459:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.PropertyInfoArrayBinding(), GCHandleType.Normal ) );
+			case 0x45a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ResourceLocationBinding(), GCHandleType.Normal ) );
+			case 0x45b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeAttributesBinding(), GCHandleType.Normal ) );
+			case 0x45d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ConfiguredTaskAwaitableBinding(), GCHandleType.Normal ) );
+			case 0x460:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskAwaiterBinding(), GCHandleType.Normal ) );
+			case 0x461:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.YieldAwaitableBinding(), GCHandleType.Normal ) );
+			case 0x463:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.RuntimeFieldHandleBinding(), GCHandleType.Normal ) );
+			case 0x464:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.RuntimeMethodHandleBinding(), GCHandleType.Normal ) );
+			case 0x465:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.RuntimeTypeHandleBinding(), GCHandleType.Normal ) );
+			case 0x466:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FloatBinding(), GCHandleType.Normal ) );
+			case 0x467:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FloatArray3DBinding(), GCHandleType.Normal ) );
+			case 0x468:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FloatArray2DBinding(), GCHandleType.Normal ) );
+			case 0x469:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FloatArrayBinding(), GCHandleType.Normal ) );
+			case 0x46b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringComparisonBinding(), GCHandleType.Normal ) );
+			case 0x46c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringSplitOptionsBinding(), GCHandleType.Normal ) );
+			case 0x46d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringArrayBinding(), GCHandleType.Normal ) );
+			case 0x46f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TextEncoderBinding(), GCHandleType.Normal ) );
+			case 0x472:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CancellationTokenTypeInfo(), GCHandleType.Normal ) );
+			case 0x474:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskContinuationOptionsTypeInfo(), GCHandleType.Normal ) );
+			case 0x475:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskCreationOptionsTypeInfo(), GCHandleType.Normal ) );
+			case 0x478:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskStatusTypeInfo(), GCHandleType.Normal ) );
+			case 0x479:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskArrayTypeInfo(), GCHandleType.Normal ) );
+			case 0x47b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WaitHandleArrayTypeInfo(), GCHandleType.Normal ) );
+			case 0x47c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TimeSpanTypeInfo(), GCHandleType.Normal ) );
+			case 0x47e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeCodeTypeInfo(), GCHandleType.Normal ) );
+			case 0x47f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeArrayTypeInfo(), GCHandleType.Normal ) );
+			case 0x480:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UShortTypeInfo(), GCHandleType.Normal ) );
+			case 0x481:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UIntTypeInfo(), GCHandleType.Normal ) );
+			case 0x487:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ValueTypeTypeInfo(), GCHandleType.Normal ) );
+			case 0x488:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.VersionTypeInfo(), GCHandleType.Normal ) );
+			case 0x489:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.VoidTypeInfo(), GCHandleType.Normal ) );
+			case 0x48e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqLoadOptionsType(), GCHandleType.Normal ) );
+			case 0x48f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqReaderOptionsType(), GCHandleType.Normal ) );
+			case 0x490:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqSaveOptionsType(), GCHandleType.Normal ) );
+			case 0x4a7:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlParserContextType(), GCHandleType.Normal ) );
+			case 0x4ab:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlSpaceType(), GCHandleType.Normal ) );
+			case 0x4ae:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WwwTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4af:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WwwFormTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b0:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WwwTranscoderTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b1:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.YieldInstructionTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b2:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FastCallExceptionHandlerTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b3:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.GenericStackTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b4:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ScriptingUtilsTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b5:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.GcHandleToObjectDelegateTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b6:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeInferenceRuleAttributeTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x4b7:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeInferenceRulesTypeDescriptor(), GCHandleType.Normal ) );
 			default:
 				return IntPtr.Zero;
 			}

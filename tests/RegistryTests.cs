@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine.Internal;
+using Xunit;
+
+namespace Tests {
+	public class RegistryTests {
+		/// <summary>The rows of ../shared/bindings.tsv: id, binding, file, described type, first slot, slots.</summary>
+		public static IEnumerable<object[]> Bindings() {
+			var dir = new DirectoryInfo(AppContext.BaseDirectory);
+			while (!File.Exists(Path.Combine(dir.FullName, "Glue.sln"))) dir = dir.Parent;
+			string project = File.ReadAllText(Path.Combine(dir.FullName, "002_UnityEngineInternalTypes", "UnityEngineInternalTypes.csproj"));
+			return File.ReadLines(Path.Combine(dir.Parent.FullName, "shared", "bindings.tsv"))
+				.Where(l => l.Length > 0 && char.IsDigit(l[0]))
+				.Select(l => l.Split('\t'))
+				.Where(f => !project.Contains("Remove=\"src/" + f[2] + "\""))
+				.Select(f => new object[] { int.Parse(f[0]), f[3], f[4] == "-" ? 0 : int.Parse(f[4]), int.Parse(f[5]) });
+		}
+
+		[Theory]
+		[MemberData(nameof(Bindings))]
+		public unsafe void EachIdGivesItsTypeAndFillsItsSlots(int id, string describedType, int firstSlot, int slots) {
+			for (int k = 0; k < slots; k++)
+				*(nint*)(UnityEngine.Internal.Types.NativeBlock.data + firstSlot + 28 * k) = 0;
+			var descriptor = Engine.Describe(UnityTypeHandles.GetUnityType, id);
+			Assert.Equal(describedType, descriptor.GetSystemType().ToString());
+			for (int k = 0; k < slots; k++)
+				Assert.NotEqual((nint)0, *(nint*)(UnityEngine.Internal.Types.NativeBlock.data + firstSlot + 28 * k));
+		}
+
+		[Theory]
+		[InlineData(0)]
+		[InlineData(-1)]
+		[InlineData(0x3ab)]
+		[InlineData(1208)]
+		public void UnknownIdsAnswerZero(int id) {
+			Assert.Equal(IntPtr.Zero, UnityTypeHandles.GetUnityType(id));
+		}
+
+		[Fact]
+		public void AVoidMemberAnswersMinusOneAndANullArgumentReachesTheMemberAsNull() {
+			var list = new List<object> { "a" };
+			Assert.Equal(-1L, Engine.Raw(971, 265920, list, Engine.H(null))); // List<object>.Add(null)
+			Assert.Equal(new object[] { "a", null }, list);
+			Assert.Equal(true, Engine.Call(971, 266172, list, 0L)); // Contains(null)
+		}
+	}
+}
