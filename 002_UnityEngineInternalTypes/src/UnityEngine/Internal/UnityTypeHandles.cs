@@ -115,36 +115,158 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DelegateTypeDescriptor(), GCHandleType.Normal ) );
 			case 0x3de:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DoubleTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3df:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.GuidEquatableType(), GCHandleType.Normal ) );
+			case 0x3e0:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ShortEquatableType(), GCHandleType.Normal ) );
+			case 0x3e1:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntEquatableType(), GCHandleType.Normal ) );
+			case 0x3e2:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FloatEquatableType(), GCHandleType.Normal ) );
+			case 0x3e3:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringEquatableType(), GCHandleType.Normal ) );
+			case 0x3e4:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TimeSpanEquatableType(), GCHandleType.Normal ) );
+			case 0x3e5:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UShortEquatableType(), GCHandleType.Normal ) );
+			case 0x3e6:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UIntEquatableType(), GCHandleType.Normal ) );
+			case 0x3e7:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.VersionEquatableType(), GCHandleType.Normal ) );
+			case 0x3e8:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNameEquatableType(), GCHandleType.Normal ) );
+			case 0x3e9:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LayoutRebuilderEquatableType(), GCHandleType.Normal ) );
+			case 0x3ea:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FormatProviderType(), GCHandleType.Normal ) );
+			case 0x3eb:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FormattableType(), GCHandleType.Normal ) );
+			case 0x3ec:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.BinaryReaderType(), GCHandleType.Normal ) );
+			case 0x3ed:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FileAccessType(), GCHandleType.Normal ) );
+			case 0x3ee:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FileModeType(), GCHandleType.Normal ) );
+			case 0x3ef:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FileShareType(), GCHandleType.Normal ) );
+			case 0x3f0:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FileStreamType(), GCHandleType.Normal ) );
+			case 0x3f1:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IsolatedStorageFileType(), GCHandleType.Normal ) );
+			case 0x3f2:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IsolatedStorageFileStreamType(), GCHandleType.Normal ) );
+			case 0x3f3:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StreamType(), GCHandleType.Normal ) );
+			case 0x3f4:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TextReaderType(), GCHandleType.Normal ) );
+			case 0x3f5:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TextWriterType(), GCHandleType.Normal ) );
+			case 0x3f6:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ShortType(), GCHandleType.Normal ) );
+			case 0x3f7:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntType(), GCHandleType.Normal ) );
+			case 0x3f8:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntArray2DType(), GCHandleType.Normal ) );
+			case 0x3f9:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntArrayType(), GCHandleType.Normal ) );
+			case 0x3fa:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntPtrType(), GCHandleType.Normal ) );
+			case 0x3fb:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntPtrArrayType(), GCHandleType.Normal ) );
+			case 0x427:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MulticastDelegateType(), GCHandleType.Normal ) );
+			case 0x42f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectType(), GCHandleType.Normal ) );
+			case 0x430:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectArrayType(), GCHandleType.Normal ) );
+			case 0x431:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.RandomType(), GCHandleType.Normal ) );
+			case 0x432:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AssemblyType(), GCHandleType.Normal ) );
+			case 0x433:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AssemblyContentKindType(), GCHandleType.Normal ) );
+			case 0x434:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AssemblyNameType(), GCHandleType.Normal ) );
+			case 0x435:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AssemblyNameFlagsType(), GCHandleType.Normal ) );
+			case 0x436:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.BinderType(), GCHandleType.Normal ) );
+			case 0x437:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.BindingFlagsType(), GCHandleType.Normal ) );
+			case 0x438:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CallingConventionsType(), GCHandleType.Normal ) );
+			case 0x439:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ConstructorInfoType(), GCHandleType.Normal ) );
+			case 0x43a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ConstructorInfoArrayType(), GCHandleType.Normal ) );
+			case 0x43b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.EventAttributesType(), GCHandleType.Normal ) );
+			case 0x43c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.EventInfoType(), GCHandleType.Normal ) );
+			case 0x43d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.EventInfoArrayType(), GCHandleType.Normal ) );
+			case 0x43e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FieldAttributesType(), GCHandleType.Normal ) );
+			case 0x43f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FieldInfoType(), GCHandleType.Normal ) );
+			case 0x440:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FieldInfoArrayType(), GCHandleType.Normal ) );
+			case 0x441:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.GenericParameterAttributesType(), GCHandleType.Normal ) );
+			case 0x442:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CustomAttributeProviderType(), GCHandleType.Normal ) );
+			case 0x443:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IReflectBinding(), GCHandleType.Normal ) );
+			case 0x444:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IReflectableTypeBinding(), GCHandleType.Normal ) );
+			case 0x445:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.InterfaceMappingType(), GCHandleType.Normal ) );
+			case 0x446:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ManifestResourceInfoBinding(), GCHandleType.Normal ) );
 			case 0x447:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberFilterBinding(), GCHandleType.Normal ) );
+			case 0x448:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberInfoBinding(), GCHandleType.Normal ) );
 			case 0x449:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberInfoArrayBinding(), GCHandleType.Normal ) );
 			case 0x44a:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberTypesBinding(), GCHandleType.Normal ) );
 			case 0x44b:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodAttributesBinding(), GCHandleType.Normal ) );
+			case 0x44c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodBaseBinding(), GCHandleType.Normal ) );
 			case 0x44d:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodBaseArrayBinding(), GCHandleType.Normal ) );
 			case 0x44e:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodImplAttributesBinding(), GCHandleType.Normal ) );
+			case 0x44f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodInfoBinding(), GCHandleType.Normal ) );
 			case 0x450:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodInfoArrayBinding(), GCHandleType.Normal ) );
+			case 0x451:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ModuleBinding(), GCHandleType.Normal ) );
 			case 0x452:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ModuleArrayBinding(), GCHandleType.Normal ) );
 			case 0x453:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterAttributesBinding(), GCHandleType.Normal ) );
+			case 0x454:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterInfoBinding(), GCHandleType.Normal ) );
 			case 0x455:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterInfoArrayBinding(), GCHandleType.Normal ) );
 			case 0x456:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterModifierArrayBinding(), GCHandleType.Normal ) );
 			case 0x457:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.PropertyAttributesBinding(), GCHandleType.Normal ) );
+			case 0x458:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.PropertyInfoBinding(), GCHandleType.Normal ) );
 			case 0x459:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.PropertyInfoArrayBinding(), GCHandleType.Normal ) );
 			case 0x45a:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ResourceLocationBinding(), GCHandleType.Normal ) );
 			case 0x45b:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeAttributesBinding(), GCHandleType.Normal ) );
+			case 0x45c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeInfoBinding(), GCHandleType.Normal ) );
 			case 0x45d:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ConfiguredTaskAwaitableBinding(), GCHandleType.Normal ) );
 			case 0x460:
@@ -187,6 +309,8 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WaitHandleArrayTypeInfo(), GCHandleType.Normal ) );
 			case 0x47c:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TimeSpanTypeInfo(), GCHandleType.Normal ) );
+			case 0x47d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ReflectionTypeInfo(), GCHandleType.Normal ) );
 			case 0x47e:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeCodeTypeInfo(), GCHandleType.Normal ) );
 			case 0x47f:
