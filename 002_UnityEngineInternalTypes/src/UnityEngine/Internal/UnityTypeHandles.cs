@@ -269,10 +269,16 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeInfoBinding(), GCHandleType.Normal ) );
 			case 0x45d:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ConfiguredTaskAwaitableBinding(), GCHandleType.Normal ) );
+			case 0x45e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ICriticalNotifyCompletionBinding(), GCHandleType.Normal ) );
+			case 0x45f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.INotifyCompletionBinding(), GCHandleType.Normal ) );
 			case 0x460:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskAwaiterBinding(), GCHandleType.Normal ) );
 			case 0x461:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.YieldAwaitableBinding(), GCHandleType.Normal ) );
+			case 0x462:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.SafeHandleBinding(), GCHandleType.Normal ) );
 			case 0x463:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.RuntimeFieldHandleBinding(), GCHandleType.Normal ) );
 			case 0x464:
@@ -287,24 +293,40 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FloatArray2DBinding(), GCHandleType.Normal ) );
 			case 0x469:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.FloatArrayBinding(), GCHandleType.Normal ) );
+			case 0x46a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringBinding(), GCHandleType.Normal ) );
 			case 0x46b:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringComparisonBinding(), GCHandleType.Normal ) );
 			case 0x46c:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringSplitOptionsBinding(), GCHandleType.Normal ) );
 			case 0x46d:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringArrayBinding(), GCHandleType.Normal ) );
+			case 0x46e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TextDecoderBinding(), GCHandleType.Normal ) );
 			case 0x46f:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TextEncoderBinding(), GCHandleType.Normal ) );
+			case 0x470:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.EncodingTypeInfo(), GCHandleType.Normal ) );
+			case 0x471:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.StringBuilderTypeInfo(), GCHandleType.Normal ) );
 			case 0x472:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CancellationTokenTypeInfo(), GCHandleType.Normal ) );
+			case 0x473:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskTypeInfo(), GCHandleType.Normal ) );
 			case 0x474:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskContinuationOptionsTypeInfo(), GCHandleType.Normal ) );
 			case 0x475:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskCreationOptionsTypeInfo(), GCHandleType.Normal ) );
+			case 0x476:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskFactoryTypeInfo(), GCHandleType.Normal ) );
+			case 0x477:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskSchedulerTypeInfo(), GCHandleType.Normal ) );
 			case 0x478:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskStatusTypeInfo(), GCHandleType.Normal ) );
 			case 0x479:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TaskArrayTypeInfo(), GCHandleType.Normal ) );
+			case 0x47a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WaitHandleTypeInfo(), GCHandleType.Normal ) );
 			case 0x47b:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WaitHandleArrayTypeInfo(), GCHandleType.Normal ) );
 			case 0x47c:
