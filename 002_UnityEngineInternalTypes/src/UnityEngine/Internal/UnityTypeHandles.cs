@@ -79,6 +79,8 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectReadOnlyListTypeDescriptor(), GCHandleType.Normal ) );
 			case 0x3cb:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectListTypeDescriptor(), GCHandleType.Normal ) );
+			case 0x3cc:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectStackType(), GCHandleType.Normal ) );
 			case 0x3cd:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CollectionTypeDescriptor(), GCHandleType.Normal ) );
 			case 0x3ce:
@@ -173,8 +175,108 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntPtrType(), GCHandleType.Normal ) );
 			case 0x3fb:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IntPtrArrayType(), GCHandleType.Normal ) );
+			case 0x3fc:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.BinaryExpressionTypeInfo(), GCHandleType.Normal ) );
+			case 0x3fd:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.BlockExpressionTypeInfo(), GCHandleType.Normal ) );
+			case 0x3fe:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CatchBlockTypeInfo(), GCHandleType.Normal ) );
+			case 0x3ff:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CatchBlockArrayType(), GCHandleType.Normal ) );
+			case 0x400:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ConditionalExpressionType(), GCHandleType.Normal ) );
+			case 0x401:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ConstantExpressionType(), GCHandleType.Normal ) );
+			case 0x402:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DebugInfoExpressionType(), GCHandleType.Normal ) );
+			case 0x403:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.DefaultExpressionType(), GCHandleType.Normal ) );
+			case 0x404:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ElementInitType(), GCHandleType.Normal ) );
+			case 0x405:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ElementInitArrayType(), GCHandleType.Normal ) );
+			case 0x406:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ExpressionClassType(), GCHandleType.Normal ) );
+			case 0x407:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ExpressionKindType(), GCHandleType.Normal ) );
+			case 0x408:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ExpressionArrayType(), GCHandleType.Normal ) );
+			case 0x409:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.GotoExpressionType(), GCHandleType.Normal ) );
+			case 0x40a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.GotoExpressionKindType(), GCHandleType.Normal ) );
+			case 0x40b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IndexExpressionType(), GCHandleType.Normal ) );
+			case 0x40c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.InvocationExpressionType(), GCHandleType.Normal ) );
+			case 0x40d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LabelExpressionType(), GCHandleType.Normal ) );
+			case 0x40e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LabelTargetType(), GCHandleType.Normal ) );
+			case 0x40f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LambdaExpressionType(), GCHandleType.Normal ) );
+			case 0x410:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ListInitExpressionType(), GCHandleType.Normal ) );
+			case 0x411:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LoopExpressionType(), GCHandleType.Normal ) );
+			case 0x412:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberAssignmentType(), GCHandleType.Normal ) );
+			case 0x413:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.AbstractMemberBindingType(), GCHandleType.Normal ) );
+			case 0x414:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberBindingKindType(), GCHandleType.Normal ) );
+			case 0x415:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberBindingArrayType(), GCHandleType.Normal ) );
+			case 0x416:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberExpressionType(), GCHandleType.Normal ) );
+			case 0x417:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberInitExpressionType(), GCHandleType.Normal ) );
+			case 0x418:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberListBindingType(), GCHandleType.Normal ) );
+			case 0x419:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MemberMemberBindingType(), GCHandleType.Normal ) );
+			case 0x41a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MethodCallExpressionType(), GCHandleType.Normal ) );
+			case 0x41b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.NewArrayExpressionType(), GCHandleType.Normal ) );
+			case 0x41c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.NewExpressionType(), GCHandleType.Normal ) );
+			case 0x41d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterExpressionType(), GCHandleType.Normal ) );
+			case 0x41e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ParameterExpressionArrayType(), GCHandleType.Normal ) );
+			case 0x41f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.RuntimeVariablesExpressionType(), GCHandleType.Normal ) );
+			case 0x420:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.SwitchCaseType(), GCHandleType.Normal ) );
+			case 0x421:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.SwitchCaseArrayType(), GCHandleType.Normal ) );
+			case 0x422:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.SwitchExpressionType(), GCHandleType.Normal ) );
+			case 0x423:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.SymbolDocumentInfoType(), GCHandleType.Normal ) );
+			case 0x424:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TryExpressionType(), GCHandleType.Normal ) );
+			case 0x425:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.TypeBinaryExpressionType(), GCHandleType.Normal ) );
+			case 0x426:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UnaryExpressionType(), GCHandleType.Normal ) );
 			case 0x427:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.MulticastDelegateType(), GCHandleType.Normal ) );
+			case 0x428:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CookieType(), GCHandleType.Normal ) );
+			case 0x429:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.CookieCollectionType(), GCHandleType.Normal ) );
+			case 0x42a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.HttpRequestHeaderType(), GCHandleType.Normal ) );
+			case 0x42b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.HttpStatusCodeType(), GCHandleType.Normal ) );
+			case 0x42c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.HttpWebResponseType(), GCHandleType.Normal ) );
+			case 0x42d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WebHeaderCollectionType(), GCHandleType.Normal ) );
+			case 0x42e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WebResponseType(), GCHandleType.Normal ) );
 			case 0x42f:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ObjectType(), GCHandleType.Normal ) );
 			case 0x430:
@@ -341,22 +443,70 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UShortTypeInfo(), GCHandleType.Normal ) );
 			case 0x481:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UIntTypeInfo(), GCHandleType.Normal ) );
+			case 0x482:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UriType(), GCHandleType.Normal ) );
+			case 0x483:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UriComponentsType(), GCHandleType.Normal ) );
+			case 0x484:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UriFormatType(), GCHandleType.Normal ) );
+			case 0x485:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UriHostNameKindType(), GCHandleType.Normal ) );
+			case 0x486:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.UriKindType(), GCHandleType.Normal ) );
 			case 0x487:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.ValueTypeTypeInfo(), GCHandleType.Normal ) );
 			case 0x488:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.VersionTypeInfo(), GCHandleType.Normal ) );
 			case 0x489:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.VoidTypeInfo(), GCHandleType.Normal ) );
+			case 0x48a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlConformanceLevelType(), GCHandleType.Normal ) );
+			case 0x48b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlDtdProcessingType(), GCHandleType.Normal ) );
+			case 0x48c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IXmlLineInfoType(), GCHandleType.Normal ) );
+			case 0x48d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IXmlNamespaceResolverType(), GCHandleType.Normal ) );
 			case 0x48e:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqLoadOptionsType(), GCHandleType.Normal ) );
 			case 0x48f:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqReaderOptionsType(), GCHandleType.Normal ) );
 			case 0x490:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqSaveOptionsType(), GCHandleType.Normal ) );
+			case 0x49d:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlNamespaceHandlingType(), GCHandleType.Normal ) );
+			case 0x49e:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlNewLineHandlingType(), GCHandleType.Normal ) );
+			case 0x49f:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlReadStateType(), GCHandleType.Normal ) );
+			case 0x4a0:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlSchemaType(), GCHandleType.Normal ) );
+			case 0x4a1:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlSchemaObjectType(), GCHandleType.Normal ) );
+			case 0x4a2:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.IXmlSerializableType(), GCHandleType.Normal ) );
+			case 0x4a3:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlWriteStateType(), GCHandleType.Normal ) );
+			case 0x4a4:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlNameTableType(), GCHandleType.Normal ) );
+			case 0x4a5:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlNamespaceManagerType(), GCHandleType.Normal ) );
+			case 0x4a6:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlNodeKindType(), GCHandleType.Normal ) );
 			case 0x4a7:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlParserContextType(), GCHandleType.Normal ) );
+			case 0x4a8:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlReaderType(), GCHandleType.Normal ) );
+			case 0x4a9:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlReaderSettingsType(), GCHandleType.Normal ) );
+			case 0x4aa:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlResolverType(), GCHandleType.Normal ) );
 			case 0x4ab:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlSpaceType(), GCHandleType.Normal ) );
+			case 0x4ac:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlWriterType(), GCHandleType.Normal ) );
+			case 0x4ad:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlWriterSettingsType(), GCHandleType.Normal ) );
 			case 0x4ae:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.WwwTypeDescriptor(), GCHandleType.Normal ) );
 			case 0x4af:
