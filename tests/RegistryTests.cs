@@ -11,11 +11,9 @@ namespace Tests {
 		public static IEnumerable<object[]> Bindings() {
 			var dir = new DirectoryInfo(AppContext.BaseDirectory);
 			while (!File.Exists(Path.Combine(dir.FullName, "Glue.sln"))) dir = dir.Parent;
-			string project = File.ReadAllText(Path.Combine(dir.FullName, "002_UnityEngineInternalTypes", "UnityEngineInternalTypes.csproj"));
 			return File.ReadLines(Path.Combine(dir.Parent.FullName, "shared", "bindings.tsv"))
 				.Where(l => l.Length > 0 && char.IsDigit(l[0]))
 				.Select(l => l.Split('\t'))
-				.Where(f => !project.Contains("Remove=\"src/" + f[2] + "\""))
 				.Select(f => new object[] { int.Parse(f[0]), f[3], f[4] == "-" ? 0 : int.Parse(f[4]), int.Parse(f[5]) });
 		}
 

@@ -473,6 +473,30 @@ namespace UnityEngine.Internal
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqReaderOptionsType(), GCHandleType.Normal ) );
 			case 0x490:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.LinqSaveOptionsType(), GCHandleType.Normal ) );
+			case 0x491:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XAttributeType(), GCHandleType.Normal ) );
+			case 0x492:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XContainerType(), GCHandleType.Normal ) );
+			case 0x493:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XDeclarationBinding(), GCHandleType.Normal ) );
+			case 0x494:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XDocumentBinding(), GCHandleType.Normal ) );
+			case 0x495:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XDocumentTypeBinding(), GCHandleType.Normal ) );
+			case 0x496:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XElementBinding(), GCHandleType.Normal ) );
+			case 0x497:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNameBinding(), GCHandleType.Normal ) );
+			case 0x498:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNamespaceBinding(), GCHandleType.Normal ) );
+			case 0x499:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNodeBinding(), GCHandleType.Normal ) );
+			case 0x49a:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNodeDocumentOrderComparerBinding(), GCHandleType.Normal ) );
+			case 0x49b:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XNodeEqualityComparerBinding(), GCHandleType.Normal ) );
+			case 0x49c:
+				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XObjectBinding(), GCHandleType.Normal ) );
 			case 0x49d:
 				return GCHandle.ToIntPtr( GCHandle.Alloc( new Types.XmlNamespaceHandlingType(), GCHandleType.Normal ) );
 			case 0x49e:
