@@ -4,8 +4,25 @@
 // and answer -1, as a void member does, with no work behind them.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 
 namespace UnityEngine {
+	/// <summary>An engine object: it is live while something holds it, and FindObjectOfType finds it.</summary>
+	public class Object {
+		static readonly List<WeakReference<Object>> live = new List<WeakReference<Object>>();
+
+		public Object() { lock (live) live.Add(new WeakReference<Object>(this)); }
+
+		public static T FindObjectOfType<T>() where T : Object {
+			lock (live) {
+				live.RemoveAll(r => !r.TryGetTarget(out _));
+				foreach (var r in live)
+					if (r.TryGetTarget(out var o) && o is T found) return found;
+			}
+			return null;
+		}
+	}
+
 	public sealed class GameObject { }
 
 	public class YieldInstruction {
