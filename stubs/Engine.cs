@@ -3,7 +3,6 @@
 // call, GenericStack's parameterless one), and the engine's own slot methods keep the calling shape
 // and answer -1, as a void member does, with no work behind them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine {
@@ -97,7 +96,7 @@ namespace UnityEngine.UI {
 namespace UnityEngineInternal {
 	public delegate void FastCallExceptionHandler(Exception ex);
 
-	public sealed class GenericStack : Stack { }
+	public sealed class GenericStack { }
 
 	public sealed class ScriptingUtils {
 		public delegate object GCHandleToObjectDelegate(IntPtr handle);
@@ -108,9 +107,8 @@ namespace UnityEngineInternal {
 		public static unsafe long gug(long instance, long* args) { return -1L; }
 	}
 
-	public enum TypeInferenceRules { TypeReferencedByFirstArgument, TypeReferencedBySecondArgument, ArrayOfTypeReferencedByFirstArgument, TypeOfFirstArgument }
+	public enum TypeInferenceRules { }
 
-	[AttributeUsage(AttributeTargets.Method)]
 	public sealed class TypeInferenceRuleAttribute : Attribute {
 		public static unsafe long bbi(long instance, long* args) { return -1L; }
 		public static unsafe long bbj(long instance, long* args) { return -1L; }
