@@ -26,11 +26,14 @@ namespace Tests {
 
 		public static long Raw(int id, int offset, object instance, params long[] args) {
 			Assert.NotNull(Describe(UnityEngine.Internal.UnityTypeHandles.GetUnityType, id));
-			nint fn = *(nint*)(NativeBlock.data + offset);
+			nint fn = *Slot(offset);
 			fixed (long* a = args.Length == 0 ? new long[1] : args) {
 				return ((delegate*<long, long*, long>)fn)(GCHandledObjects.ObjectToGCHandle(instance), a);
 			}
 		}
+
+		/// <summary>The table's slot at offset; reaching it makes sure the table is allocated.</summary>
+		public static nint* Slot(int offset) { return (nint*)(NativeBlock.data + offset); }
 
 		public static long H(object o) { return GCHandledObjects.ObjectToGCHandle(o); }
 

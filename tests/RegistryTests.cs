@@ -21,11 +21,11 @@ namespace Tests {
 		[MemberData(nameof(Bindings))]
 		public unsafe void EachIdGivesItsTypeAndFillsItsSlots(int id, string describedType, int firstSlot, int slots) {
 			for (int k = 0; k < slots; k++)
-				*(nint*)(UnityEngine.Internal.Types.NativeBlock.data + firstSlot + 28 * k) = 0;
+				*Engine.Slot(firstSlot + 28 * k) = 0;
 			var descriptor = Engine.Describe(UnityTypeHandles.GetUnityType, id);
 			Assert.Equal(describedType, descriptor.GetSystemType().ToString());
 			for (int k = 0; k < slots; k++)
-				Assert.NotEqual((nint)0, *(nint*)(UnityEngine.Internal.Types.NativeBlock.data + firstSlot + 28 * k));
+				Assert.NotEqual((nint)0, *Engine.Slot(firstSlot + 28 * k));
 		}
 
 		[Theory]
