@@ -7,11 +7,9 @@ using Xunit;
 
 namespace Tests {
 	public class RegistryTests {
-		/// <summary>The rows of ../shared/bindings.tsv: id, binding, file, described type, first slot, slots.</summary>
+		/// <summary>The rows of tests/bindings.tsv (copied beside the tests): id, binding, file, described type, first slot, slots.</summary>
 		public static IEnumerable<object[]> Bindings() {
-			var dir = new DirectoryInfo(AppContext.BaseDirectory);
-			while (!File.Exists(Path.Combine(dir.FullName, "Glue.sln"))) dir = dir.Parent;
-			return File.ReadLines(Path.Combine(dir.Parent.FullName, "shared", "bindings.tsv"))
+			return File.ReadLines(Path.Combine(AppContext.BaseDirectory, "bindings.tsv"))
 				.Where(l => l.Length > 0 && char.IsDigit(l[0]))
 				.Select(l => l.Split('\t'))
 				.Select(f => new object[] { int.Parse(f[0]), f[3], f[4] == "-" ? 0 : int.Parse(f[4]), int.Parse(f[5]) });
