@@ -49,6 +49,7 @@ namespace Tests {
 			Assert.Same(typeof(Target).Assembly, Engine.Call(1105, 282468, module)); // Module.Assembly
 			Assert.EndsWith("Tests.dll", (string)Engine.Call(1105, 282580, module)); // FullyQualifiedName
 			Assert.Equal(typeof(Target), Engine.Call(1105, 283000, module, Engine.S("Tests.Target"))); // Module.GetType(string)
+			Assert.Equal(module.ModuleHandle, Engine.Call(1105, 283224, module)); // the last slot: ModuleHandle
 		}
 
 		[Fact]

@@ -12,9 +12,7 @@ namespace UnityEngine.Internal.Types
 
         /// <summary>
         /// Fills 282468 through 282468 + 27 × 28 = 283224, stepping 28 bytes per entry.
-        /// ParameterInfoBinding begins at the next slot, 283252. The bridge function names here do
-        /// not advance one letter per slot, so the offsets, not the names, give each slot's
-        /// position.
+        /// ParameterInfoBinding begins at the next slot, 283252.
         /// </summary>
         public unsafe ModuleBinding()
         {
@@ -46,7 +44,7 @@ namespace UnityEngine.Internal.Types
             *(nint*)(data + 283140) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.msd;
             *(nint*)(data + 283168) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.mse;
             *(nint*)(data + 283196) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.msf;
-            *(nint*)(data + 283224) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.msh;
+            *(nint*)(data + 283224) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.msg;
         }
 
         /// <summary>
