@@ -1,5 +1,5 @@
 // Plain stand-in for the phone's application model, controls and device services that the page in
-// 001 uses (Microsoft.Phone.Controls, System.Windows, Microsoft.Phone.Info, Windows.Devices.Geolocation).
+// BadPiggies uses (Microsoft.Phone.Controls, System.Windows, Microsoft.Phone.Info, Windows.Devices.Geolocation).
 // The phone does not run here: the host (examples/Start or a test) creates the page, navigates to it
 // and raises its events through the Raise/Navigate members, and runs the UI thread's queue.
 using System;

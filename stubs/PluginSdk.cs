@@ -1,4 +1,4 @@
-// Plain stand-in for the plugin SDK that the page in 001 wires (SkynestWP8Plugin's bridges, the
+// Plain stand-in for the plugin SDK that the page in BadPiggies wires (SkynestWP8Plugin's bridges, the
 // engine-side services, WindowsGateway and SkynestManager), with the members that MainPage.xaml.cs
 // names. Its online services are not rebuilt: a bridge method records the request in PluginLog and
 // answers nothing, a service handler records what reaches it, and the payment bridge answers every

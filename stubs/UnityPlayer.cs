@@ -1,4 +1,4 @@
-// Plain stand-in for the engine player that the page in 001 starts (UnityPlayer.UnityApp and the
+// Plain stand-in for the engine player that the page in BadPiggies starts (UnityPlayer.UnityApp and the
 // bridge WinRTBridge.WinRTBridge). The engine does not run here: UnityApp keeps what the page hands
 // it, so that the host and the tests can read it, calls the loaded callback when the host says the
 // engine is up, and queues work for the engine's thread until the host runs it.

@@ -27,7 +27,7 @@ namespace BadPiggies {
 
 			InitializeComponent();
 
-			// Setup WinRTBrige
+			// Setup WinRTBridge
 			bridge.Control = DrawingSurfaceBackground;
 		}
 
@@ -49,9 +49,7 @@ namespace BadPiggies {
 
 				// The render size equals the native size, so the engine draws at full resolution
 				// with no scaling.
-				int renderWidth = nativeWidth;
-				int renderHeight = nativeHeight;
-				UnityApp.SetRenderResolution(renderWidth, renderHeight);
+				UnityApp.SetRenderResolution(nativeWidth, nativeHeight);
 
 				// The starting orientation is sent here. Later changes arrive through
 				// OrientationChanged.
