@@ -1,4 +1,4 @@
-// Plain stand-in for the game engine's own types that the glue in 002 names. The engine does not
+// Plain stand-in for the game engine's own types that the glue in UnityEngineInternalTypes names. The engine does not
 // run here: each type holds only what the glue calls (the (UIntPtr) constructors that descriptors
 // call, GenericStack's parameterless one), and the engine's own slot methods keep the calling shape
 // and answer -1, as a void member does, with no work behind them.

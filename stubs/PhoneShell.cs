@@ -1,4 +1,4 @@
-// Plain stand-in for the phone's application model types that the glue in 002 describes
+// Plain stand-in for the phone's application model types that the glue in UnityEngineInternalTypes describes
 // (Microsoft.Phone.Shell): the phone does not run here, so they hold only what the glue names.
 using System;
 

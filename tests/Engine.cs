@@ -19,7 +19,7 @@ namespace Tests {
 			return p == IntPtr.Zero ? null : (NativeTypeBinding)GCHandle.FromIntPtr(p).Target;
 		}
 
-		/// <summary>Builds binding id through 002's GetUnityType and calls the slot at offset.</summary>
+		/// <summary>Builds binding id through UnityEngineInternalTypes' GetUnityType and calls the slot at offset.</summary>
 		public static object Call(int id, int offset, object instance, params long[] args) {
 			return GCHandledObjects.GCHandleToObject(Raw(id, offset, instance, args));
 		}
