@@ -589,7 +589,7 @@ namespace UnityEngine.Internal
         /// <summary>
         /// The argument Uri is made relative to this instance.
         /// </summary>
-        public unsafe static long MakeRelativeUri2(long instance, long* args)
+        public unsafe static long MakeRelativeUri(long instance, long* args)
         {
             return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Uri)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).MakeRelativeUri((Uri)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args))));
         }

@@ -224,7 +224,7 @@ namespace UnityEngine.Internal {
         /// Each call asks the response for its stream again and wraps the result in a new handle,
         /// so the caller must release every handle it receives.
         /// </summary>
-        public static unsafe long GetResponseStream2(long instance, long* args) {
+        public static unsafe long GetResponseStream(long instance, long* args) {
             return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Net.HttpWebResponse)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetResponseStream());
         }
 
@@ -309,7 +309,7 @@ namespace UnityEngine.Internal {
             return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Xml.IXmlLineInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).LinePosition);
         }
 
-        public static unsafe long HasLineInfo2(long instance, long* args) {
+        public static unsafe long HasLineInfo(long instance, long* args) {
             return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Xml.IXmlLineInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).HasLineInfo());
         }
 

@@ -509,7 +509,7 @@ namespace UnityEngine.Internal.Types
 			*(nint*)(offs + 313128) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriBaseOf);
 			*(nint*)(offs + 313156) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriWellFormedOriginalString);
 			*(nint*)(offs + 313184) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsWellFormedUriText);
-			*(nint*)(offs + 313212) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.MakeRelativeUri2);
+			*(nint*)(offs + 313212) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.MakeRelativeUri);
 			*(nint*)(offs + 313240) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriEqualityOperator);
 			*(nint*)(offs + 313268) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriInequalityOperator);
 			*(nint*)(offs + 313296) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriToString);
@@ -663,7 +663,7 @@ namespace UnityEngine.Internal.Types
 			*(nint*)(offs + 314584) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseUri);
 			*(nint*)(offs + 314612) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStatusCode);
 			*(nint*)(offs + 314640) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStatusDescription);
-			*(nint*)(offs + 314668) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStream2);
+			*(nint*)(offs + 314668) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStream);
 		}
 		public override Type GetSystemType() {
 			return typeof(HttpWebResponse);
@@ -740,7 +740,7 @@ namespace UnityEngine.Internal.Types
 			nint offs = NativeBlock.data;
 			*(nint*)(offs + 315088) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLineNumber);
 			*(nint*)(offs + 315116) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLinePosition);
-			*(nint*)(offs + 315144) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HasLineInfo2);
+			*(nint*)(offs + 315144) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HasLineInfo);
 		}
 		public override Type GetSystemType() {
 			return typeof(IXmlLineInfo);

@@ -220,7 +220,7 @@ namespace UnityEngine.Internal.Types
       *((IntPtr*) (data + 304420)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateEqual;
       *((IntPtr*) (data + 304448)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateEqualWithLiftingAndMethod;
       *((IntPtr*) (data + 304476)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateExclusiveOr;
-      *((IntPtr*) (data + 304504)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateExclusiveOr2;
+      *((IntPtr*) (data + 304504)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateExclusiveOrWithMethod;
       *((IntPtr*) (data + 304532)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateExclusiveOrAssign;
       *((IntPtr*) (data + 304560)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateExclusiveOrAssignWithMethod;
       *((IntPtr*) (data + 304588)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateExclusiveOrAssignWithMethodAndConversion;
@@ -285,7 +285,7 @@ namespace UnityEngine.Internal.Types
       *((IntPtr*) (data + 306240)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateMemberAccess;
       *((IntPtr*) (data + 306268)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateUnary;
       *((IntPtr*) (data + 306296)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateUnaryWithMethod;
-      *((IntPtr*) (data + 306324)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateMemberBind2;
+      *((IntPtr*) (data + 306324)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.CreateMemberMemberBind;
       *((IntPtr*) (data + 306352)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.noh;
       *((IntPtr*) (data + 306380)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.noi;
       *((IntPtr*) (data + 306408)) = (IntPtr) (delegate* <long, long*, long>) &ExpressionFactoryBridge.noj;
