@@ -30,10 +30,10 @@ namespace UnityEngine.Internal.Types
 		public unsafe InvocationExpressionType() {
 			// The base address is read once and reused for every store below. All stores in one
 			// constructor therefore land in the same block.
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 309796) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetInvocationTarget);
-			*(nint*)(offs + 309824) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetInvocationNodeType);
-			*(nint*)(offs + 309852) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetInvocationType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 309796) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetInvocationTarget);
+			*(nint*)(data + 309824) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetInvocationNodeType);
+			*(nint*)(data + 309852) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetInvocationType);
 		}
 		/// <summary>
 		/// Reports the .NET type the native side links to these slots. It has to match the type the
@@ -50,12 +50,12 @@ namespace UnityEngine.Internal.Types
 	public sealed class LabelExpressionType : NativeTypeBinding
 	{
 		public unsafe LabelExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 309880) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelDefaultValue);
-			*(nint*)(offs + 309908) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelNodeType);
-			*(nint*)(offs + 309936) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelTarget);
-			*(nint*)(offs + 309964) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelType);
-			*(nint*)(offs + 309992) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateLabel);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 309880) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelDefaultValue);
+			*(nint*)(data + 309908) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelNodeType);
+			*(nint*)(data + 309936) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelTarget);
+			*(nint*)(data + 309964) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelType);
+			*(nint*)(data + 309992) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateLabel);
 		}
 		public override Type GetSystemType() {
 			return typeof(LabelExpression);
@@ -69,10 +69,10 @@ namespace UnityEngine.Internal.Types
 	public sealed class LabelTargetType : NativeTypeBinding
 	{
 		public unsafe LabelTargetType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310020) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelTargetName);
-			*(nint*)(offs + 310048) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelTargetType);
-			*(nint*)(offs + 310076) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.LabelTargetToString);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310020) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelTargetName);
+			*(nint*)(data + 310048) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLabelTargetType);
+			*(nint*)(data + 310076) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.LabelTargetToString);
 		}
 		public override Type GetSystemType() {
 			return typeof(LabelTarget);
@@ -85,14 +85,14 @@ namespace UnityEngine.Internal.Types
 	public sealed class LambdaExpressionType : NativeTypeBinding
 	{
 		public unsafe LambdaExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310104) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CompileLambda);
-			*(nint*)(offs + 310132) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaBody);
-			*(nint*)(offs + 310160) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaName);
-			*(nint*)(offs + 310188) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaNodeType);
-			*(nint*)(offs + 310216) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaReturnType);
-			*(nint*)(offs + 310244) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaTailCall);
-			*(nint*)(offs + 310272) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310104) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CompileLambda);
+			*(nint*)(data + 310132) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaBody);
+			*(nint*)(data + 310160) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaName);
+			*(nint*)(data + 310188) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaNodeType);
+			*(nint*)(data + 310216) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaReturnType);
+			*(nint*)(data + 310244) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaTailCall);
+			*(nint*)(data + 310272) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLambdaType);
 		}
 		public override Type GetSystemType() {
 			return typeof(LambdaExpression);
@@ -105,12 +105,12 @@ namespace UnityEngine.Internal.Types
 	public sealed class ListInitExpressionType : NativeTypeBinding
 	{
 		public unsafe ListInitExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310300) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ListInitCanReduce);
-			*(nint*)(offs + 310328) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetListInitNewExpression);
-			*(nint*)(offs + 310356) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetListInitNodeType);
-			*(nint*)(offs + 310384) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetListInitType);
-			*(nint*)(offs + 310412) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReduceListInit);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310300) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ListInitCanReduce);
+			*(nint*)(data + 310328) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetListInitNewExpression);
+			*(nint*)(data + 310356) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetListInitNodeType);
+			*(nint*)(data + 310384) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetListInitType);
+			*(nint*)(data + 310412) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReduceListInit);
 		}
 		public override Type GetSystemType() {
 			return typeof(ListInitExpression);
@@ -123,13 +123,13 @@ namespace UnityEngine.Internal.Types
 	public sealed class LoopExpressionType : NativeTypeBinding
 	{
 		public unsafe LoopExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310440) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopBody);
-			*(nint*)(offs + 310468) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopBreakLabel);
-			*(nint*)(offs + 310496) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetContinueLabel);
-			*(nint*)(offs + 310524) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopNodeType);
-			*(nint*)(offs + 310552) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopType);
-			*(nint*)(offs + 310580) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateLoop);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310440) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopBody);
+			*(nint*)(data + 310468) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopBreakLabel);
+			*(nint*)(data + 310496) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetContinueLabel);
+			*(nint*)(data + 310524) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopNodeType);
+			*(nint*)(data + 310552) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLoopType);
+			*(nint*)(data + 310580) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateLoop);
 		}
 		public override Type GetSystemType() {
 			return typeof(LoopExpression);
@@ -142,9 +142,9 @@ namespace UnityEngine.Internal.Types
 	public sealed class MemberAssignmentType : NativeTypeBinding
 	{
 		public unsafe MemberAssignmentType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310608) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetAssignmentExpression);
-			*(nint*)(offs + 310636) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateAssignment);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310608) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetAssignmentExpression);
+			*(nint*)(data + 310636) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateAssignment);
 		}
 		public override Type GetSystemType() {
 			return typeof(MemberAssignment);
@@ -158,10 +158,10 @@ namespace UnityEngine.Internal.Types
 	public sealed class AbstractMemberBindingType : NativeTypeBinding
 	{
 		public unsafe AbstractMemberBindingType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310664) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetBindingType);
-			*(nint*)(offs + 310692) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetBindingMember);
-			*(nint*)(offs + 310720) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.BindingToString);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310664) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetBindingType);
+			*(nint*)(data + 310692) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetBindingMember);
+			*(nint*)(data + 310720) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.BindingToString);
 		}
 		public override Type GetSystemType() {
 			return typeof(MemberBinding);
@@ -196,11 +196,11 @@ namespace UnityEngine.Internal.Types
 	public sealed class MemberExpressionType : NativeTypeBinding
 	{
 		public unsafe MemberExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310748) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberExpressionTarget);
-			*(nint*)(offs + 310776) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInfo);
-			*(nint*)(offs + 310804) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberNodeType);
-			*(nint*)(offs + 310832) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateMemberExpression);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310748) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberExpressionTarget);
+			*(nint*)(data + 310776) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInfo);
+			*(nint*)(data + 310804) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberNodeType);
+			*(nint*)(data + 310832) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateMemberExpression);
 		}
 		public override Type GetSystemType() {
 			return typeof(MemberExpression);
@@ -213,12 +213,12 @@ namespace UnityEngine.Internal.Types
 	public sealed class MemberInitExpressionType : NativeTypeBinding
 	{
 		public unsafe MemberInitExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 310860) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CanReduceMemberInit);
-			*(nint*)(offs + 310888) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInitNew);
-			*(nint*)(offs + 310916) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInitNodeType);
-			*(nint*)(offs + 310944) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInitType);
-			*(nint*)(offs + 310972) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReduceMemberInit);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 310860) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CanReduceMemberInit);
+			*(nint*)(data + 310888) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInitNew);
+			*(nint*)(data + 310916) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInitNodeType);
+			*(nint*)(data + 310944) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetMemberInitType);
+			*(nint*)(data + 310972) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReduceMemberInit);
 		}
 		public override Type GetSystemType() {
 			return typeof(MemberInitExpression);
@@ -251,11 +251,11 @@ namespace UnityEngine.Internal.Types
 	public sealed class MethodCallExpressionType : NativeTypeBinding
 	{
 		public unsafe MethodCallExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311000) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallMethod);
-			*(nint*)(offs + 311028) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallNodeType);
-			*(nint*)(offs + 311056) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallObject);
-			*(nint*)(offs + 311084) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311000) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallMethod);
+			*(nint*)(data + 311028) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallNodeType);
+			*(nint*)(data + 311056) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallObject);
+			*(nint*)(data + 311084) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCallType);
 		}
 		public override Type GetSystemType() {
 			return typeof(MethodCallExpression);
@@ -281,10 +281,10 @@ namespace UnityEngine.Internal.Types
 	public sealed class NewExpressionType : NativeTypeBinding
 	{
 		public unsafe NewExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311140) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNewConstructor);
-			*(nint*)(offs + 311168) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNewNodeType);
-			*(nint*)(offs + 311196) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNewType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311140) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNewConstructor);
+			*(nint*)(data + 311168) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNewNodeType);
+			*(nint*)(data + 311196) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNewType);
 		}
 		public override Type GetSystemType() {
 			return typeof(NewExpression);
@@ -297,11 +297,11 @@ namespace UnityEngine.Internal.Types
 	public sealed class ParameterExpressionType : NativeTypeBinding
 	{
 		public unsafe ParameterExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311224) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsParameterByRef);
-			*(nint*)(offs + 311252) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetParameterName);
-			*(nint*)(offs + 311280) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetParameterNodeType);
-			*(nint*)(offs + 311308) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetParameterType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311224) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsParameterByRef);
+			*(nint*)(data + 311252) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetParameterName);
+			*(nint*)(data + 311280) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetParameterNodeType);
+			*(nint*)(data + 311308) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetParameterType);
 		}
 		public override Type GetSystemType() {
 			return typeof(ParameterExpression);
@@ -324,9 +324,9 @@ namespace UnityEngine.Internal.Types
 	public sealed class RuntimeVariablesExpressionType : NativeTypeBinding
 	{
 		public unsafe RuntimeVariablesExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311336) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetRuntimeVariablesNodeType);
-			*(nint*)(offs + 311364) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetRuntimeVariablesType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311336) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetRuntimeVariablesNodeType);
+			*(nint*)(data + 311364) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetRuntimeVariablesType);
 		}
 		public override Type GetSystemType() {
 			return typeof(RuntimeVariablesExpression);
@@ -339,9 +339,9 @@ namespace UnityEngine.Internal.Types
 	public sealed class SwitchCaseType : NativeTypeBinding
 	{
 		public unsafe SwitchCaseType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311392) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchCaseBody);
-			*(nint*)(offs + 311420) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SwitchCaseToString);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311392) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchCaseBody);
+			*(nint*)(data + 311420) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SwitchCaseToString);
 		}
 		public override Type GetSystemType() {
 			return typeof(SwitchCase);
@@ -364,12 +364,12 @@ namespace UnityEngine.Internal.Types
 	public sealed class SwitchExpressionType : NativeTypeBinding
 	{
 		public unsafe SwitchExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311448) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchComparison);
-			*(nint*)(offs + 311476) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchDefaultBody);
-			*(nint*)(offs + 311504) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchNodeType);
-			*(nint*)(offs + 311532) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchValue);
-			*(nint*)(offs + 311560) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311448) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchComparison);
+			*(nint*)(data + 311476) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchDefaultBody);
+			*(nint*)(data + 311504) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchNodeType);
+			*(nint*)(data + 311532) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchValue);
+			*(nint*)(data + 311560) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetSwitchType);
 		}
 		public override Type GetSystemType() {
 			return typeof(SwitchExpression);
@@ -382,11 +382,11 @@ namespace UnityEngine.Internal.Types
 	public sealed class SymbolDocumentInfoType : NativeTypeBinding
 	{
 		public unsafe SymbolDocumentInfoType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311588) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentType);
-			*(nint*)(offs + 311616) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentFileName);
-			*(nint*)(offs + 311644) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentLanguage);
-			*(nint*)(offs + 311672) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentLanguageVendor);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311588) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentType);
+			*(nint*)(data + 311616) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentFileName);
+			*(nint*)(data + 311644) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentLanguage);
+			*(nint*)(data + 311672) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDocumentLanguageVendor);
 		}
 		public override Type GetSystemType() {
 			return typeof(SymbolDocumentInfo);
@@ -399,12 +399,12 @@ namespace UnityEngine.Internal.Types
 	public sealed class TryExpressionType : NativeTypeBinding
 	{
 		public unsafe TryExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311700) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryBody);
-			*(nint*)(offs + 311728) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryFault);
-			*(nint*)(offs + 311756) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryFinally);
-			*(nint*)(offs + 311784) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryNodeType);
-			*(nint*)(offs + 311812) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryType);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311700) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryBody);
+			*(nint*)(data + 311728) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryFault);
+			*(nint*)(data + 311756) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryFinally);
+			*(nint*)(data + 311784) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryNodeType);
+			*(nint*)(data + 311812) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTryType);
 		}
 		public override Type GetSystemType() {
 			return typeof(TryExpression);
@@ -417,12 +417,12 @@ namespace UnityEngine.Internal.Types
 	public sealed class TypeBinaryExpressionType : NativeTypeBinding
 	{
 		public unsafe TypeBinaryExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311840) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeBinaryExpression);
-			*(nint*)(offs + 311868) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeBinaryNodeType);
-			*(nint*)(offs + 311896) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeBinaryType);
-			*(nint*)(offs + 311924) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeOperand);
-			*(nint*)(offs + 311952) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateTypeBinary);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311840) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeBinaryExpression);
+			*(nint*)(data + 311868) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeBinaryNodeType);
+			*(nint*)(data + 311896) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeBinaryType);
+			*(nint*)(data + 311924) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetTypeOperand);
+			*(nint*)(data + 311952) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateTypeBinary);
 		}
 		public override Type GetSystemType() {
 			return typeof(TypeBinaryExpression);
@@ -435,16 +435,16 @@ namespace UnityEngine.Internal.Types
 	public sealed class UnaryExpressionType : NativeTypeBinding
 	{
 		public unsafe UnaryExpressionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 311980) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CanReduceUnary);
-			*(nint*)(offs + 312008) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUnaryLifted);
-			*(nint*)(offs + 312036) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUnaryLiftedToNull);
-			*(nint*)(offs + 312064) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryMethod);
-			*(nint*)(offs + 312092) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryNodeType);
-			*(nint*)(offs + 312120) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryOperand);
-			*(nint*)(offs + 312148) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryType);
-			*(nint*)(offs + 312176) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReduceUnary);
-			*(nint*)(offs + 312204) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateUnary);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 311980) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CanReduceUnary);
+			*(nint*)(data + 312008) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUnaryLifted);
+			*(nint*)(data + 312036) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUnaryLiftedToNull);
+			*(nint*)(data + 312064) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryMethod);
+			*(nint*)(data + 312092) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryNodeType);
+			*(nint*)(data + 312120) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryOperand);
+			*(nint*)(data + 312148) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUnaryType);
+			*(nint*)(data + 312176) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReduceUnary);
+			*(nint*)(data + 312204) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UpdateUnary);
 		}
 		public override Type GetSystemType() {
 			return typeof(UnaryExpression);
@@ -458,10 +458,10 @@ namespace UnityEngine.Internal.Types
 	public sealed class ObjectStackType : NativeTypeBinding
 	{
 		public unsafe ObjectStackType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 312232) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ClearStack);
-			*(nint*)(offs + 312260) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetStackCount);
-			*(nint*)(offs + 312288) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.TrimStack);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 312232) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ClearStack);
+			*(nint*)(data + 312260) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetStackCount);
+			*(nint*)(data + 312288) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.TrimStack);
 		}
 		public override Type GetSystemType() {
 			return typeof(Stack<object>);
@@ -476,44 +476,44 @@ namespace UnityEngine.Internal.Types
 	public sealed class UriType : NativeTypeBinding
 	{
 		public unsafe UriType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 312316) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CheckUriHostName);
-			*(nint*)(offs + 312344) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CheckUriSchemeName);
-			*(nint*)(offs + 312372) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CompareUris);
-			*(nint*)(offs + 312400) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriEquals);
-			*(nint*)(offs + 312428) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.EscapeUriData);
-			*(nint*)(offs + 312456) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.EscapeUriText);
-			*(nint*)(offs + 312484) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriAbsolutePath);
-			*(nint*)(offs + 312512) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriAbsoluteUri);
-			*(nint*)(offs + 312540) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriAuthority);
-			*(nint*)(offs + 312568) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriDnsSafeHost);
-			*(nint*)(offs + 312596) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriFragment);
-			*(nint*)(offs + 312624) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriHost);
-			*(nint*)(offs + 312652) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriHostNameType);
-			*(nint*)(offs + 312680) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriAbsolute);
-			*(nint*)(offs + 312708) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriDefaultPort);
-			*(nint*)(offs + 312736) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriFile);
-			*(nint*)(offs + 312764) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriLoopback);
-			*(nint*)(offs + 312792) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriUnc);
-			*(nint*)(offs + 312820) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriLocalPath);
-			*(nint*)(offs + 312848) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriOriginalString);
-			*(nint*)(offs + 312876) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriPathAndQuery);
-			*(nint*)(offs + 312904) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriPort);
-			*(nint*)(offs + 312932) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriQuery);
-			*(nint*)(offs + 312960) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriScheme);
-			*(nint*)(offs + 312988) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriSegments);
-			*(nint*)(offs + 313016) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriUserEscaped);
-			*(nint*)(offs + 313044) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriUserInfo);
-			*(nint*)(offs + 313072) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriComponents);
-			*(nint*)(offs + 313100) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriHashCode);
-			*(nint*)(offs + 313128) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriBaseOf);
-			*(nint*)(offs + 313156) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriWellFormedOriginalString);
-			*(nint*)(offs + 313184) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsWellFormedUriText);
-			*(nint*)(offs + 313212) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.MakeRelativeUri);
-			*(nint*)(offs + 313240) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriEqualityOperator);
-			*(nint*)(offs + 313268) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriInequalityOperator);
-			*(nint*)(offs + 313296) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriToString);
-			*(nint*)(offs + 313324) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UnescapeUriData);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 312316) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CheckUriHostName);
+			*(nint*)(data + 312344) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CheckUriSchemeName);
+			*(nint*)(data + 312372) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CompareUris);
+			*(nint*)(data + 312400) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriEquals);
+			*(nint*)(data + 312428) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.EscapeUriData);
+			*(nint*)(data + 312456) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.EscapeUriText);
+			*(nint*)(data + 312484) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriAbsolutePath);
+			*(nint*)(data + 312512) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriAbsoluteUri);
+			*(nint*)(data + 312540) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriAuthority);
+			*(nint*)(data + 312568) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriDnsSafeHost);
+			*(nint*)(data + 312596) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriFragment);
+			*(nint*)(data + 312624) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriHost);
+			*(nint*)(data + 312652) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriHostNameType);
+			*(nint*)(data + 312680) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriAbsolute);
+			*(nint*)(data + 312708) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriDefaultPort);
+			*(nint*)(data + 312736) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriFile);
+			*(nint*)(data + 312764) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriLoopback);
+			*(nint*)(data + 312792) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriUnc);
+			*(nint*)(data + 312820) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriLocalPath);
+			*(nint*)(data + 312848) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriOriginalString);
+			*(nint*)(data + 312876) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriPathAndQuery);
+			*(nint*)(data + 312904) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriPort);
+			*(nint*)(data + 312932) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriQuery);
+			*(nint*)(data + 312960) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriScheme);
+			*(nint*)(data + 312988) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriSegments);
+			*(nint*)(data + 313016) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriUserEscaped);
+			*(nint*)(data + 313044) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriUserInfo);
+			*(nint*)(data + 313072) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriComponents);
+			*(nint*)(data + 313100) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetUriHashCode);
+			*(nint*)(data + 313128) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriBaseOf);
+			*(nint*)(data + 313156) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsUriWellFormedOriginalString);
+			*(nint*)(data + 313184) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsWellFormedUriText);
+			*(nint*)(data + 313212) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.MakeRelativeUri);
+			*(nint*)(data + 313240) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriEqualityOperator);
+			*(nint*)(data + 313268) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriInequalityOperator);
+			*(nint*)(data + 313296) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UriToString);
+			*(nint*)(data + 313324) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.UnescapeUriData);
 		}
 		/// <summary>
 		/// Returns System.Uri through the alias in the using list.
@@ -569,37 +569,37 @@ namespace UnityEngine.Internal.Types
 	public sealed class CookieType : NativeTypeBinding
 	{
 		public unsafe CookieType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 313352) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CookieEquals);
-			*(nint*)(offs + 313380) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieComment);
-			*(nint*)(offs + 313408) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCommentUri);
-			*(nint*)(offs + 313436) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieDiscard);
-			*(nint*)(offs + 313464) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieDomain);
-			*(nint*)(offs + 313492) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieExpired);
-			*(nint*)(offs + 313520) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieExpires);
-			*(nint*)(offs + 313548) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieHttpOnly);
-			*(nint*)(offs + 313576) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieName);
-			*(nint*)(offs + 313604) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookiePath);
-			*(nint*)(offs + 313632) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookiePort);
-			*(nint*)(offs + 313660) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieSecure);
-			*(nint*)(offs + 313688) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieTimeStamp);
-			*(nint*)(offs + 313716) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieValue);
-			*(nint*)(offs + 313744) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieVersion);
-			*(nint*)(offs + 313772) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieHashCode);
-			*(nint*)(offs + 313800) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieComment);
-			*(nint*)(offs + 313828) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieCommentUri);
-			*(nint*)(offs + 313856) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieDiscard);
-			*(nint*)(offs + 313884) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieDomain);
-			*(nint*)(offs + 313912) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieExpired);
-			*(nint*)(offs + 313940) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieExpires);
-			*(nint*)(offs + 313968) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieHttpOnly);
-			*(nint*)(offs + 313996) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieName);
-			*(nint*)(offs + 314024) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookiePath);
-			*(nint*)(offs + 314052) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookiePort);
-			*(nint*)(offs + 314080) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieSecure);
-			*(nint*)(offs + 314108) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieValue);
-			*(nint*)(offs + 314136) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieVersion);
-			*(nint*)(offs + 314164) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CookieToString);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 313352) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CookieEquals);
+			*(nint*)(data + 313380) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieComment);
+			*(nint*)(data + 313408) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCommentUri);
+			*(nint*)(data + 313436) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieDiscard);
+			*(nint*)(data + 313464) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieDomain);
+			*(nint*)(data + 313492) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieExpired);
+			*(nint*)(data + 313520) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieExpires);
+			*(nint*)(data + 313548) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieHttpOnly);
+			*(nint*)(data + 313576) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieName);
+			*(nint*)(data + 313604) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookiePath);
+			*(nint*)(data + 313632) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookiePort);
+			*(nint*)(data + 313660) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieSecure);
+			*(nint*)(data + 313688) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieTimeStamp);
+			*(nint*)(data + 313716) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieValue);
+			*(nint*)(data + 313744) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieVersion);
+			*(nint*)(data + 313772) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieHashCode);
+			*(nint*)(data + 313800) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieComment);
+			*(nint*)(data + 313828) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieCommentUri);
+			*(nint*)(data + 313856) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieDiscard);
+			*(nint*)(data + 313884) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieDomain);
+			*(nint*)(data + 313912) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieExpired);
+			*(nint*)(data + 313940) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieExpires);
+			*(nint*)(data + 313968) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieHttpOnly);
+			*(nint*)(data + 313996) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieName);
+			*(nint*)(data + 314024) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookiePath);
+			*(nint*)(data + 314052) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookiePort);
+			*(nint*)(data + 314080) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieSecure);
+			*(nint*)(data + 314108) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieValue);
+			*(nint*)(data + 314136) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetCookieVersion);
+			*(nint*)(data + 314164) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CookieToString);
 		}
 		public override Type GetSystemType() {
 			return typeof(Cookie);
@@ -612,16 +612,16 @@ namespace UnityEngine.Internal.Types
 	public sealed class CookieCollectionType : NativeTypeBinding
 	{
 		public unsafe CookieCollectionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 314192) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddCookie);
-			*(nint*)(offs + 314220) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddCookieCollection);
-			*(nint*)(offs + 314248) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CopyCookiesTo);
-			*(nint*)(offs + 314276) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCollectionCount);
-			*(nint*)(offs + 314304) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieCollectionReadOnly);
-			*(nint*)(offs + 314332) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieCollectionSynchronized);
-			*(nint*)(offs + 314360) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieByName);
-			*(nint*)(offs + 314388) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCollectionSyncRoot);
-			*(nint*)(offs + 314416) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCollectionEnumerator);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 314192) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddCookie);
+			*(nint*)(data + 314220) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddCookieCollection);
+			*(nint*)(data + 314248) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CopyCookiesTo);
+			*(nint*)(data + 314276) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCollectionCount);
+			*(nint*)(data + 314304) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieCollectionReadOnly);
+			*(nint*)(data + 314332) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.IsCookieCollectionSynchronized);
+			*(nint*)(data + 314360) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieByName);
+			*(nint*)(data + 314388) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCollectionSyncRoot);
+			*(nint*)(data + 314416) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetCookieCollectionEnumerator);
 		}
 		public override Type GetSystemType() {
 			return typeof(CookieCollection);
@@ -654,16 +654,16 @@ namespace UnityEngine.Internal.Types
 	public sealed class HttpWebResponseType : NativeTypeBinding
 	{
 		public unsafe HttpWebResponseType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 314444) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CloseHttpWebResponse);
-			*(nint*)(offs + 314472) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseContentType);
-			*(nint*)(offs + 314500) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseCookies);
-			*(nint*)(offs + 314528) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseHeaders);
-			*(nint*)(offs + 314556) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseMethod);
-			*(nint*)(offs + 314584) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseUri);
-			*(nint*)(offs + 314612) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStatusCode);
-			*(nint*)(offs + 314640) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStatusDescription);
-			*(nint*)(offs + 314668) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStream);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 314444) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CloseHttpWebResponse);
+			*(nint*)(data + 314472) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseContentType);
+			*(nint*)(data + 314500) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseCookies);
+			*(nint*)(data + 314528) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseHeaders);
+			*(nint*)(data + 314556) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseMethod);
+			*(nint*)(data + 314584) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseUri);
+			*(nint*)(data + 314612) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStatusCode);
+			*(nint*)(data + 314640) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStatusDescription);
+			*(nint*)(data + 314668) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetResponseStream);
 		}
 		public override Type GetSystemType() {
 			return typeof(HttpWebResponse);
@@ -676,14 +676,14 @@ namespace UnityEngine.Internal.Types
 	public sealed class WebHeaderCollectionType : NativeTypeBinding
 	{
 		public unsafe WebHeaderCollectionType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 314696) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderAllKeys);
-			*(nint*)(offs + 314724) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderCount);
-			*(nint*)(offs + 314752) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderByRequestHeader);
-			*(nint*)(offs + 314780) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderByName);
-			*(nint*)(offs + 314808) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetHeaderByRequestHeader);
-			*(nint*)(offs + 314836) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetHeaderByName);
-			*(nint*)(offs + 314864) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HeadersToString);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 314696) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderAllKeys);
+			*(nint*)(data + 314724) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderCount);
+			*(nint*)(data + 314752) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderByRequestHeader);
+			*(nint*)(data + 314780) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetHeaderByName);
+			*(nint*)(data + 314808) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetHeaderByRequestHeader);
+			*(nint*)(data + 314836) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.SetHeaderByName);
+			*(nint*)(data + 314864) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HeadersToString);
 		}
 		public override Type GetSystemType() {
 			return typeof(WebHeaderCollection);
@@ -697,14 +697,14 @@ namespace UnityEngine.Internal.Types
 	public sealed class WebResponseType : NativeTypeBinding
 	{
 		public unsafe WebResponseType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 314892) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CloseWebResponse);
-			*(nint*)(offs + 314920) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.DisposeWebResponse);
-			*(nint*)(offs + 314948) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseContentType);
-			*(nint*)(offs + 314976) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseHeaders);
-			*(nint*)(offs + 315004) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseUri);
-			*(nint*)(offs + 315032) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseSupportsHeaders);
-			*(nint*)(offs + 315060) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseStream);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 314892) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.CloseWebResponse);
+			*(nint*)(data + 314920) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.DisposeWebResponse);
+			*(nint*)(data + 314948) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseContentType);
+			*(nint*)(data + 314976) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseHeaders);
+			*(nint*)(data + 315004) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseUri);
+			*(nint*)(data + 315032) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseSupportsHeaders);
+			*(nint*)(data + 315060) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetWebResponseStream);
 		}
 		public override Type GetSystemType() {
 			return typeof(WebResponse);
@@ -737,10 +737,10 @@ namespace UnityEngine.Internal.Types
 	public sealed class IXmlLineInfoType : NativeTypeBinding
 	{
 		public unsafe IXmlLineInfoType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 315088) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLineNumber);
-			*(nint*)(offs + 315116) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLinePosition);
-			*(nint*)(offs + 315144) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HasLineInfo);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 315088) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLineNumber);
+			*(nint*)(data + 315116) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetLinePosition);
+			*(nint*)(data + 315144) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HasLineInfo);
 		}
 		public override Type GetSystemType() {
 			return typeof(IXmlLineInfo);
@@ -753,9 +753,9 @@ namespace UnityEngine.Internal.Types
 	public sealed class IXmlNamespaceResolverType : NativeTypeBinding
 	{
 		public unsafe IXmlNamespaceResolverType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 315172) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ResolverLookupNamespace);
-			*(nint*)(offs + 315200) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ResolverLookupPrefix);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 315172) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ResolverLookupNamespace);
+			*(nint*)(data + 315200) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ResolverLookupPrefix);
 		}
 		public override Type GetSystemType() {
 			return typeof(IXmlNamespaceResolver);
@@ -818,10 +818,10 @@ namespace UnityEngine.Internal.Types
 	public sealed class IXmlSerializableType : NativeTypeBinding
 	{
 		public unsafe IXmlSerializableType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 315228) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetXmlSerializableSchema);
-			*(nint*)(offs + 315256) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReadXmlFromReader);
-			*(nint*)(offs + 315284) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.WriteXmlToWriter);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 315228) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetXmlSerializableSchema);
+			*(nint*)(data + 315256) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.ReadXmlFromReader);
+			*(nint*)(data + 315284) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.WriteXmlToWriter);
 		}
 		public override Type GetSystemType() {
 			return typeof(IXmlSerializable);
@@ -844,17 +844,17 @@ namespace UnityEngine.Internal.Types
 	public sealed class XmlNamespaceManagerType : NativeTypeBinding
 	{
 		public unsafe XmlNamespaceManagerType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 315312) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddXmlNamespace);
-			*(nint*)(offs + 315340) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDefaultNamespace);
-			*(nint*)(offs + 315368) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNamespaceManagerNameTable);
-			*(nint*)(offs + 315396) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNamespaceEnumerator);
-			*(nint*)(offs + 315424) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HasXmlNamespace);
-			*(nint*)(offs + 315452) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.LookupXmlNamespace);
-			*(nint*)(offs + 315480) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.LookupXmlPrefix);
-			*(nint*)(offs + 315508) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.PopNamespaceScope);
-			*(nint*)(offs + 315536) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.PushNamespaceScope);
-			*(nint*)(offs + 315564) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.RemoveXmlNamespace);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 315312) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddXmlNamespace);
+			*(nint*)(data + 315340) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetDefaultNamespace);
+			*(nint*)(data + 315368) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNamespaceManagerNameTable);
+			*(nint*)(data + 315396) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNamespaceEnumerator);
+			*(nint*)(data + 315424) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.HasXmlNamespace);
+			*(nint*)(data + 315452) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.LookupXmlNamespace);
+			*(nint*)(data + 315480) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.LookupXmlPrefix);
+			*(nint*)(data + 315508) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.PopNamespaceScope);
+			*(nint*)(data + 315536) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.PushNamespaceScope);
+			*(nint*)(data + 315564) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.RemoveXmlNamespace);
 		}
 		public override Type GetSystemType() {
 			return typeof(XmlNamespaceManager);
@@ -867,9 +867,9 @@ namespace UnityEngine.Internal.Types
 	public sealed class XmlNameTableType : NativeTypeBinding
 	{
 		public unsafe XmlNameTableType() {
-			nint offs = NativeBlock.data;
-			*(nint*)(offs + 315592) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddNameTableEntry);
-			*(nint*)(offs + 315620) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNameTableEntry);
+			nint data = NativeBlock.data;
+			*(nint*)(data + 315592) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.AddNameTableEntry);
+			*(nint*)(data + 315620) = (nint)(delegate*<long, long*, long>)(&ExpressionFactoryBridge.GetNameTableEntry);
 		}
 		public override Type GetSystemType() {
 			return typeof(XmlNameTable);

@@ -16,42 +16,42 @@ namespace UnityEngine.Internal.Types {
 		public unsafe WwwTypeDescriptor() {
 			// The block base is read once so that every write below uses the same base. All
 			// offsets are relative to this pointer.
-			var f = NativeBlock.data;
-			*(nint*)(f + 456264) = (nint)(delegate*<long, long*, long>)&WWW.ayo;
-			*(nint*)(f + 456292) = (nint)(delegate*<long, long*, long>)&WWW.ayp;
-			*(nint*)(f + 456320) = (nint)(delegate*<long, long*, long>)&WWW.ayq;
-			*(nint*)(f + 456348) = (nint)(delegate*<long, long*, long>)&WWW.ayr;
-			*(nint*)(f + 456376) = (nint)(delegate*<long, long*, long>)&WWW.ays;
-			*(nint*)(f + 456404) = (nint)(delegate*<long, long*, long>)&WWW.ayt;
-			*(nint*)(f + 456432) = (nint)(delegate*<long, long*, long>)&WWW.ayu;
-			*(nint*)(f + 456460) = (nint)(delegate*<long, long*, long>)&WWW.ayv;
-			*(nint*)(f + 456488) = (nint)(delegate*<long, long*, long>)&WWW.ayw;
-			*(nint*)(f + 456516) = (nint)(delegate*<long, long*, long>)&WWW.ayx;
-			*(nint*)(f + 456544) = (nint)(delegate*<long, long*, long>)&WWW.ayy;
-			*(nint*)(f + 456572) = (nint)(delegate*<long, long*, long>)&WWW.ayz;
-			*(nint*)(f + 456600) = (nint)(delegate*<long, long*, long>)&WWW.aza;
-			*(nint*)(f + 456628) = (nint)(delegate*<long, long*, long>)&WWW.azb;
-			*(nint*)(f + 456656) = (nint)(delegate*<long, long*, long>)&WWW.azc;
-			*(nint*)(f + 456684) = (nint)(delegate*<long, long*, long>)&WWW.azd;
-			*(nint*)(f + 456712) = (nint)(delegate*<long, long*, long>)&WWW.aze;
-			*(nint*)(f + 456740) = (nint)(delegate*<long, long*, long>)&WWW.azf;
-			*(nint*)(f + 456768) = (nint)(delegate*<long, long*, long>)&WWW.azg;
-			*(nint*)(f + 456796) = (nint)(delegate*<long, long*, long>)&WWW.azh;
-			*(nint*)(f + 456824) = (nint)(delegate*<long, long*, long>)&WWW.azi;
-			*(nint*)(f + 456852) = (nint)(delegate*<long, long*, long>)&WWW.azj;
-			*(nint*)(f + 456880) = (nint)(delegate*<long, long*, long>)&WWW.azk;
-			*(nint*)(f + 456908) = (nint)(delegate*<long, long*, long>)&WWW.azl;
-			*(nint*)(f + 456936) = (nint)(delegate*<long, long*, long>)&WWW.azm;
-			*(nint*)(f + 456964) = (nint)(delegate*<long, long*, long>)&WWW.azn;
-			*(nint*)(f + 456992) = (nint)(delegate*<long, long*, long>)&WWW.azo;
-			*(nint*)(f + 457020) = (nint)(delegate*<long, long*, long>)&WWW.azp;
-			*(nint*)(f + 457048) = (nint)(delegate*<long, long*, long>)&WWW.azq;
-			*(nint*)(f + 457076) = (nint)(delegate*<long, long*, long>)&WWW.azr;
-			*(nint*)(f + 457104) = (nint)(delegate*<long, long*, long>)&WWW.azs;
-			*(nint*)(f + 457132) = (nint)(delegate*<long, long*, long>)&WWW.azt;
-			*(nint*)(f + 457160) = (nint)(delegate*<long, long*, long>)&WWW.azu;
-			*(nint*)(f + 457188) = (nint)(delegate*<long, long*, long>)&WWW.azv;
-			*(nint*)(f + 457216) = (nint)(delegate*<long, long*, long>)&WWW.azw;
+			var data = NativeBlock.data;
+			*(nint*)(data + 456264) = (nint)(delegate*<long, long*, long>)&WWW.ayo;
+			*(nint*)(data + 456292) = (nint)(delegate*<long, long*, long>)&WWW.ayp;
+			*(nint*)(data + 456320) = (nint)(delegate*<long, long*, long>)&WWW.ayq;
+			*(nint*)(data + 456348) = (nint)(delegate*<long, long*, long>)&WWW.ayr;
+			*(nint*)(data + 456376) = (nint)(delegate*<long, long*, long>)&WWW.ays;
+			*(nint*)(data + 456404) = (nint)(delegate*<long, long*, long>)&WWW.ayt;
+			*(nint*)(data + 456432) = (nint)(delegate*<long, long*, long>)&WWW.ayu;
+			*(nint*)(data + 456460) = (nint)(delegate*<long, long*, long>)&WWW.ayv;
+			*(nint*)(data + 456488) = (nint)(delegate*<long, long*, long>)&WWW.ayw;
+			*(nint*)(data + 456516) = (nint)(delegate*<long, long*, long>)&WWW.ayx;
+			*(nint*)(data + 456544) = (nint)(delegate*<long, long*, long>)&WWW.ayy;
+			*(nint*)(data + 456572) = (nint)(delegate*<long, long*, long>)&WWW.ayz;
+			*(nint*)(data + 456600) = (nint)(delegate*<long, long*, long>)&WWW.aza;
+			*(nint*)(data + 456628) = (nint)(delegate*<long, long*, long>)&WWW.azb;
+			*(nint*)(data + 456656) = (nint)(delegate*<long, long*, long>)&WWW.azc;
+			*(nint*)(data + 456684) = (nint)(delegate*<long, long*, long>)&WWW.azd;
+			*(nint*)(data + 456712) = (nint)(delegate*<long, long*, long>)&WWW.aze;
+			*(nint*)(data + 456740) = (nint)(delegate*<long, long*, long>)&WWW.azf;
+			*(nint*)(data + 456768) = (nint)(delegate*<long, long*, long>)&WWW.azg;
+			*(nint*)(data + 456796) = (nint)(delegate*<long, long*, long>)&WWW.azh;
+			*(nint*)(data + 456824) = (nint)(delegate*<long, long*, long>)&WWW.azi;
+			*(nint*)(data + 456852) = (nint)(delegate*<long, long*, long>)&WWW.azj;
+			*(nint*)(data + 456880) = (nint)(delegate*<long, long*, long>)&WWW.azk;
+			*(nint*)(data + 456908) = (nint)(delegate*<long, long*, long>)&WWW.azl;
+			*(nint*)(data + 456936) = (nint)(delegate*<long, long*, long>)&WWW.azm;
+			*(nint*)(data + 456964) = (nint)(delegate*<long, long*, long>)&WWW.azn;
+			*(nint*)(data + 456992) = (nint)(delegate*<long, long*, long>)&WWW.azo;
+			*(nint*)(data + 457020) = (nint)(delegate*<long, long*, long>)&WWW.azp;
+			*(nint*)(data + 457048) = (nint)(delegate*<long, long*, long>)&WWW.azq;
+			*(nint*)(data + 457076) = (nint)(delegate*<long, long*, long>)&WWW.azr;
+			*(nint*)(data + 457104) = (nint)(delegate*<long, long*, long>)&WWW.azs;
+			*(nint*)(data + 457132) = (nint)(delegate*<long, long*, long>)&WWW.azt;
+			*(nint*)(data + 457160) = (nint)(delegate*<long, long*, long>)&WWW.azu;
+			*(nint*)(data + 457188) = (nint)(delegate*<long, long*, long>)&WWW.azv;
+			*(nint*)(data + 457216) = (nint)(delegate*<long, long*, long>)&WWW.azw;
 		}
 		/// <summary>
 		/// Wraps a zero handle, so the new WWW is not tied to any native object until the caller
@@ -79,10 +79,10 @@ namespace UnityEngine.Internal.Types {
 		/// order of these writes if either range grows.
 		/// </summary>
 		public unsafe WwwFormTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 457244) = (nint)(delegate*<long, long*, long>)&WWWForm.gjd;
-			*(nint*)(f + 457272) = (nint)(delegate*<long, long*, long>)&WWWForm.gje;
-			*(nint*)(f + 457300) = (nint)(delegate*<long, long*, long>)&WWWForm.gjf;
+			var data = NativeBlock.data;
+			*(nint*)(data + 457244) = (nint)(delegate*<long, long*, long>)&WWWForm.gjd;
+			*(nint*)(data + 457272) = (nint)(delegate*<long, long*, long>)&WWWForm.gje;
+			*(nint*)(data + 457300) = (nint)(delegate*<long, long*, long>)&WWWForm.gjf;
 		}
 		/// <summary>
 		/// Like WWW, the instance wraps a zero handle and is not bound to any native object.
@@ -105,17 +105,17 @@ namespace UnityEngine.Internal.Types {
 		/// ScriptingUtilsTypeDescriptor continues at 457608.
 		/// </summary>
 		public unsafe WwwTranscoderTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 457328) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjg;
-			*(nint*)(f + 457356) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjh;
-			*(nint*)(f + 457384) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gji;
-			*(nint*)(f + 457412) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjj;
-			*(nint*)(f + 457440) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjk;
-			*(nint*)(f + 457468) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjl;
-			*(nint*)(f + 457496) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjm;
-			*(nint*)(f + 457524) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjn;
-			*(nint*)(f + 457552) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjo;
-			*(nint*)(f + 457580) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjp;
+			var data = NativeBlock.data;
+			*(nint*)(data + 457328) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjg;
+			*(nint*)(data + 457356) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjh;
+			*(nint*)(data + 457384) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gji;
+			*(nint*)(data + 457412) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjj;
+			*(nint*)(data + 457440) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjk;
+			*(nint*)(data + 457468) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjl;
+			*(nint*)(data + 457496) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjm;
+			*(nint*)(data + 457524) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjn;
+			*(nint*)(data + 457552) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjo;
+			*(nint*)(data + 457580) = (nint)(delegate*<long, long*, long>)&WWWTranscoder.gjp;
 		}
 		/// <summary>
 		/// The transcoder instance also wraps a zero handle.
@@ -184,10 +184,10 @@ namespace UnityEngine.Internal.Types {
 		/// transcoder range.
 		/// </summary>
 		public unsafe ScriptingUtilsTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 457608) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.ScriptingUtils.gue;
-			*(nint*)(f + 457636) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.ScriptingUtils.guf;
-			*(nint*)(f + 457664) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.ScriptingUtils.gug;
+			var data = NativeBlock.data;
+			*(nint*)(data + 457608) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.ScriptingUtils.gue;
+			*(nint*)(data + 457636) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.ScriptingUtils.guf;
+			*(nint*)(data + 457664) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.ScriptingUtils.gug;
 		}
 		/// <summary>
 		/// The instance wraps a zero handle.
@@ -221,11 +221,11 @@ namespace UnityEngine.Internal.Types {
 		/// 457776 would start at 457804.
 		/// </summary>
 		public unsafe TypeInferenceRuleAttributeTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 457692) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbi;
-			*(nint*)(f + 457720) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbj;
-			*(nint*)(f + 457748) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbk;
-			*(nint*)(f + 457776) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbl;
+			var data = NativeBlock.data;
+			*(nint*)(data + 457692) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbi;
+			*(nint*)(data + 457720) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbj;
+			*(nint*)(data + 457748) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbk;
+			*(nint*)(data + 457776) = (nint)(delegate*<long, long*, long>)&UnityEngineInternal.TypeInferenceRuleAttribute.bbl;
 		}
 		/// <summary>
 		/// Reports the attribute type only. No instance creation is added.
@@ -348,49 +348,49 @@ namespace UnityEngine.Internal.Types {
 		/// </summary>
 		public unsafe ArrayTypeDescriptor() {
 			// The base is read once so that all 42 writes share it.
-			var f = NativeBlock.data;
-			*(nint*)(f + 263456) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqw;
-			*(nint*)(f + 263484) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqx;
-			*(nint*)(f + 263512) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqy;
-			*(nint*)(f + 263540) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqz;
-			*(nint*)(f + 263568) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lra;
-			*(nint*)(f + 263596) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrb;
-			*(nint*)(f + 263624) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrc;
-			*(nint*)(f + 263652) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrd;
-			*(nint*)(f + 263680) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lre;
-			*(nint*)(f + 263708) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrf;
-			*(nint*)(f + 263736) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrg;
-			*(nint*)(f + 263764) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrh;
-			*(nint*)(f + 263792) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lri;
-			*(nint*)(f + 263820) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrj;
-			*(nint*)(f + 263848) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrk;
-			*(nint*)(f + 263876) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrl;
-			*(nint*)(f + 263904) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrm;
-			*(nint*)(f + 263932) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrn;
-			*(nint*)(f + 263960) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lro;
-			*(nint*)(f + 263988) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrp;
-			*(nint*)(f + 264016) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrq;
-			*(nint*)(f + 264044) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrr;
-			*(nint*)(f + 264072) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrs;
-			*(nint*)(f + 264100) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrt;
-			*(nint*)(f + 264128) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lru;
-			*(nint*)(f + 264156) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrv;
-			*(nint*)(f + 264184) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrw;
-			*(nint*)(f + 264212) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrx;
-			*(nint*)(f + 264240) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lry;
-			*(nint*)(f + 264268) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrz;
-			*(nint*)(f + 264296) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsa;
-			*(nint*)(f + 264324) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsb;
-			*(nint*)(f + 264352) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsc;
-			*(nint*)(f + 264380) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsd;
-			*(nint*)(f + 264408) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lse;
-			*(nint*)(f + 264436) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsf;
-			*(nint*)(f + 264464) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsg;
-			*(nint*)(f + 264492) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsh;
-			*(nint*)(f + 264520) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsi;
-			*(nint*)(f + 264548) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsj;
-			*(nint*)(f + 264576) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsk;
-			*(nint*)(f + 264604) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsl;
+			var data = NativeBlock.data;
+			*(nint*)(data + 263456) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqw;
+			*(nint*)(data + 263484) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqx;
+			*(nint*)(data + 263512) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqy;
+			*(nint*)(data + 263540) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lqz;
+			*(nint*)(data + 263568) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lra;
+			*(nint*)(data + 263596) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrb;
+			*(nint*)(data + 263624) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrc;
+			*(nint*)(data + 263652) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrd;
+			*(nint*)(data + 263680) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lre;
+			*(nint*)(data + 263708) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrf;
+			*(nint*)(data + 263736) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrg;
+			*(nint*)(data + 263764) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrh;
+			*(nint*)(data + 263792) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lri;
+			*(nint*)(data + 263820) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrj;
+			*(nint*)(data + 263848) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrk;
+			*(nint*)(data + 263876) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrl;
+			*(nint*)(data + 263904) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrm;
+			*(nint*)(data + 263932) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrn;
+			*(nint*)(data + 263960) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lro;
+			*(nint*)(data + 263988) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrp;
+			*(nint*)(data + 264016) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrq;
+			*(nint*)(data + 264044) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrr;
+			*(nint*)(data + 264072) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrs;
+			*(nint*)(data + 264100) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrt;
+			*(nint*)(data + 264128) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lru;
+			*(nint*)(data + 264156) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrv;
+			*(nint*)(data + 264184) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrw;
+			*(nint*)(data + 264212) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrx;
+			*(nint*)(data + 264240) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lry;
+			*(nint*)(data + 264268) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lrz;
+			*(nint*)(data + 264296) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsa;
+			*(nint*)(data + 264324) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsb;
+			*(nint*)(data + 264352) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsc;
+			*(nint*)(data + 264380) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsd;
+			*(nint*)(data + 264408) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lse;
+			*(nint*)(data + 264436) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsf;
+			*(nint*)(data + 264464) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsg;
+			*(nint*)(data + 264492) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsh;
+			*(nint*)(data + 264520) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsi;
+			*(nint*)(data + 264548) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsj;
+			*(nint*)(data + 264576) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsk;
+			*(nint*)(data + 264604) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsl;
 		}
 		/// <summary>
 		/// Reports System.Array for all 42 slots written above.
@@ -409,42 +409,42 @@ namespace UnityEngine.Internal.Types {
 		/// StringObjectDictionaryTypeDescriptor picks up at 265612.
 		/// </summary>
 		public unsafe AttributeTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 264632) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsm;
-			*(nint*)(f + 264660) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsn;
-			*(nint*)(f + 264688) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lso;
-			*(nint*)(f + 264716) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsp;
-			*(nint*)(f + 264744) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsq;
-			*(nint*)(f + 264772) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsr;
-			*(nint*)(f + 264800) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lss;
-			*(nint*)(f + 264828) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lst;
-			*(nint*)(f + 264856) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsu;
-			*(nint*)(f + 264884) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsv;
-			*(nint*)(f + 264912) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsw;
-			*(nint*)(f + 264940) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsx;
-			*(nint*)(f + 264968) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsy;
-			*(nint*)(f + 264996) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsz;
-			*(nint*)(f + 265024) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lta;
-			*(nint*)(f + 265052) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltb;
-			*(nint*)(f + 265080) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltc;
-			*(nint*)(f + 265108) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltd;
-			*(nint*)(f + 265136) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lte;
-			*(nint*)(f + 265164) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltf;
-			*(nint*)(f + 265192) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltg;
-			*(nint*)(f + 265220) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lth;
-			*(nint*)(f + 265248) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lti;
-			*(nint*)(f + 265276) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltj;
-			*(nint*)(f + 265304) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltk;
-			*(nint*)(f + 265332) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltl;
-			*(nint*)(f + 265360) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltm;
-			*(nint*)(f + 265388) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltn;
-			*(nint*)(f + 265416) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lto;
-			*(nint*)(f + 265444) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltp;
-			*(nint*)(f + 265472) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltq;
-			*(nint*)(f + 265500) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltr;
-			*(nint*)(f + 265528) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lts;
-			*(nint*)(f + 265556) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltt;
-			*(nint*)(f + 265584) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltu;
+			var data = NativeBlock.data;
+			*(nint*)(data + 264632) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsm;
+			*(nint*)(data + 264660) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsn;
+			*(nint*)(data + 264688) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lso;
+			*(nint*)(data + 264716) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsp;
+			*(nint*)(data + 264744) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsq;
+			*(nint*)(data + 264772) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsr;
+			*(nint*)(data + 264800) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lss;
+			*(nint*)(data + 264828) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lst;
+			*(nint*)(data + 264856) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsu;
+			*(nint*)(data + 264884) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsv;
+			*(nint*)(data + 264912) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsw;
+			*(nint*)(data + 264940) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsx;
+			*(nint*)(data + 264968) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsy;
+			*(nint*)(data + 264996) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lsz;
+			*(nint*)(data + 265024) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lta;
+			*(nint*)(data + 265052) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltb;
+			*(nint*)(data + 265080) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltc;
+			*(nint*)(data + 265108) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltd;
+			*(nint*)(data + 265136) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lte;
+			*(nint*)(data + 265164) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltf;
+			*(nint*)(data + 265192) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltg;
+			*(nint*)(data + 265220) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lth;
+			*(nint*)(data + 265248) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lti;
+			*(nint*)(data + 265276) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltj;
+			*(nint*)(data + 265304) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltk;
+			*(nint*)(data + 265332) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltl;
+			*(nint*)(data + 265360) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltm;
+			*(nint*)(data + 265388) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltn;
+			*(nint*)(data + 265416) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lto;
+			*(nint*)(data + 265444) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltp;
+			*(nint*)(data + 265472) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltq;
+			*(nint*)(data + 265500) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltr;
+			*(nint*)(data + 265528) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lts;
+			*(nint*)(data + 265556) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltt;
+			*(nint*)(data + 265584) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltu;
 		}
 		/// <summary>
 		/// Reports System.Attribute for the slots above.
@@ -508,9 +508,9 @@ namespace UnityEngine.Internal.Types {
 		/// Both writes stay in the shared 28-byte run. The next descriptor begins at 265668.
 		/// </summary>
 		public unsafe StringObjectDictionaryTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 265612) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltv;
-			*(nint*)(f + 265640) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltw;
+			var data = NativeBlock.data;
+			*(nint*)(data + 265612) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltv;
+			*(nint*)(data + 265640) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltw;
 		}
 		/// <summary>
 		/// Reports the exact closed generic type, not the open generic definition.
@@ -525,10 +525,10 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class StringObjectKeyValueCollectionTypeDescriptor : NativeTypeBinding {
 		public unsafe StringObjectKeyValueCollectionTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 265668) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltx;
-			*(nint*)(f + 265696) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lty;
-			*(nint*)(f + 265724) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltz;
+			var data = NativeBlock.data;
+			*(nint*)(data + 265668) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltx;
+			*(nint*)(data + 265696) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lty;
+			*(nint*)(data + 265724) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.ltz;
 		}
 		/// <summary>
 		/// Reports the interface type, not a concrete collection.
@@ -543,10 +543,10 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class ObjectCollectionTypeDescriptor : NativeTypeBinding {
 		public unsafe ObjectCollectionTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 265752) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lua;
-			*(nint*)(f + 265780) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lub;
-			*(nint*)(f + 265808) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luc;
+			var data = NativeBlock.data;
+			*(nint*)(data + 265752) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lua;
+			*(nint*)(data + 265780) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lub;
+			*(nint*)(data + 265808) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luc;
 		}
 		/// <summary>
 		/// Reports the interface type.
@@ -728,17 +728,17 @@ namespace UnityEngine.Internal.Types {
 		/// The writes are in ascending order. CollectionTypeDescriptor continues at 266200.
 		/// </summary>
 		public unsafe ObjectListTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 265920) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lug;
-			*(nint*)(f + 265948) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luh;
-			*(nint*)(f + 265976) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lui;
-			*(nint*)(f + 266004) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luj;
-			*(nint*)(f + 266032) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luk;
-			*(nint*)(f + 266060) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lul;
-			*(nint*)(f + 266088) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lum;
-			*(nint*)(f + 266116) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lun;
-			*(nint*)(f + 266144) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luo;
-			*(nint*)(f + 266172) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lup;
+			var data = NativeBlock.data;
+			*(nint*)(data + 265920) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lug;
+			*(nint*)(data + 265948) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luh;
+			*(nint*)(data + 265976) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lui;
+			*(nint*)(data + 266004) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luj;
+			*(nint*)(data + 266032) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luk;
+			*(nint*)(data + 266060) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lul;
+			*(nint*)(data + 266088) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lum;
+			*(nint*)(data + 266116) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lun;
+			*(nint*)(data + 266144) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luo;
+			*(nint*)(data + 266172) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lup;
 		}
 		public override System.Type GetSystemType() {
 			return typeof(System.Collections.Generic.List<System.Object>);
@@ -750,11 +750,11 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class CollectionTypeDescriptor : NativeTypeBinding {
 		public unsafe CollectionTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 266200) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luq;
-			*(nint*)(f + 266228) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lur;
-			*(nint*)(f + 266256) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lus;
-			*(nint*)(f + 266284) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lut;
+			var data = NativeBlock.data;
+			*(nint*)(data + 266200) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luq;
+			*(nint*)(data + 266228) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lur;
+			*(nint*)(data + 266256) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lus;
+			*(nint*)(data + 266284) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lut;
 		}
 		public override System.Type GetSystemType() {
 			return typeof(System.Collections.ICollection);
@@ -778,18 +778,18 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class DictionaryTypeDescriptor : NativeTypeBinding {
 		public unsafe DictionaryTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 266340) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luv;
-			*(nint*)(f + 266368) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luw;
-			*(nint*)(f + 266396) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lux;
-			*(nint*)(f + 266424) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luy;
-			*(nint*)(f + 266452) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luz;
-			*(nint*)(f + 266480) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lva;
-			*(nint*)(f + 266508) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvb;
-			*(nint*)(f + 266536) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvc;
-			*(nint*)(f + 266564) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvd;
-			*(nint*)(f + 266592) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lve;
-			*(nint*)(f + 266620) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvf;
+			var data = NativeBlock.data;
+			*(nint*)(data + 266340) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luv;
+			*(nint*)(data + 266368) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luw;
+			*(nint*)(data + 266396) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lux;
+			*(nint*)(data + 266424) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luy;
+			*(nint*)(data + 266452) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.luz;
+			*(nint*)(data + 266480) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lva;
+			*(nint*)(data + 266508) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvb;
+			*(nint*)(data + 266536) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvc;
+			*(nint*)(data + 266564) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvd;
+			*(nint*)(data + 266592) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lve;
+			*(nint*)(data + 266620) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvf;
 		}
 		public override System.Type GetSystemType() {
 			return typeof(System.Collections.IDictionary);
@@ -801,10 +801,10 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class DictionaryEnumeratorTypeDescriptor : NativeTypeBinding {
 		public unsafe DictionaryEnumeratorTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 266648) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvg;
-			*(nint*)(f + 266676) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvh;
-			*(nint*)(f + 266704) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvi;
+			var data = NativeBlock.data;
+			*(nint*)(data + 266648) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvg;
+			*(nint*)(data + 266676) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvh;
+			*(nint*)(data + 266704) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvi;
 		}
 		public override System.Type GetSystemType() {
 			return typeof(System.Collections.IDictionaryEnumerator);
@@ -827,10 +827,10 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class EnumeratorTypeDescriptor : NativeTypeBinding {
 		public unsafe EnumeratorTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 266760) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvk;
-			*(nint*)(f + 266788) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvl;
-			*(nint*)(f + 266816) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvm;
+			var data = NativeBlock.data;
+			*(nint*)(data + 266760) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvk;
+			*(nint*)(data + 266788) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvl;
+			*(nint*)(data + 266816) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvm;
 		}
 		public override System.Type GetSystemType() {
 			return typeof(System.Collections.IEnumerator);
@@ -842,9 +842,9 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class EqualityComparerTypeDescriptor : NativeTypeBinding {
 		public unsafe EqualityComparerTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 266844) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvn;
-			*(nint*)(f + 266872) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvo;
+			var data = NativeBlock.data;
+			*(nint*)(data + 266844) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvn;
+			*(nint*)(data + 266872) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvo;
 		}
 		public override System.Type GetSystemType() {
 			return typeof(System.Collections.IEqualityComparer);
@@ -856,18 +856,18 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class ListTypeDescriptor : NativeTypeBinding {
 		public unsafe ListTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 266900) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvp;
-			*(nint*)(f + 266928) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvq;
-			*(nint*)(f + 266956) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvr;
-			*(nint*)(f + 266984) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvs;
-			*(nint*)(f + 267012) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvt;
-			*(nint*)(f + 267040) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvu;
-			*(nint*)(f + 267068) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvv;
-			*(nint*)(f + 267096) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvw;
-			*(nint*)(f + 267124) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvx;
-			*(nint*)(f + 267152) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvy;
-			*(nint*)(f + 267180) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvz;
+			var data = NativeBlock.data;
+			*(nint*)(data + 266900) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvp;
+			*(nint*)(data + 266928) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvq;
+			*(nint*)(data + 266956) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvr;
+			*(nint*)(data + 266984) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvs;
+			*(nint*)(data + 267012) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvt;
+			*(nint*)(data + 267040) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvu;
+			*(nint*)(data + 267068) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvv;
+			*(nint*)(data + 267096) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvw;
+			*(nint*)(data + 267124) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvx;
+			*(nint*)(data + 267152) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvy;
+			*(nint*)(data + 267180) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lvz;
 		}
 		
 		public override System.Type GetSystemType() {
@@ -893,9 +893,9 @@ namespace UnityEngine.Internal.Types {
 	/// </summary>
 	public sealed class StructuralEquatableTypeDescriptor : NativeTypeBinding {
 		public unsafe StructuralEquatableTypeDescriptor() {
-			var f = NativeBlock.data;
-			*(nint*)(f + 267236) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lwb;
-			*(nint*)(f + 267264) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lwc;
+			var data = NativeBlock.data;
+			*(nint*)(data + 267236) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lwb;
+			*(nint*)(data + 267264) = (nint)(delegate*<long, long*, long>)&ExpressionFactoryBridge.lwc;
 		}
 		public override System.Type GetSystemType() {
 			return typeof(System.Collections.IStructuralEquatable);

@@ -14,26 +14,26 @@ namespace UnityEngine.Internal.Types {
 		/// </summary>
 		public XAttributeType() {
             unsafe {
-                nint typ = NativeBlock.data;
-			    *(nint*)(typ + 322732) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okx;
-			    *(nint*)(typ + 322760) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oky;
-			    *(nint*)(typ + 322788) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okz;
-			    *(nint*)(typ + 322816) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ola;
-			    *(nint*)(typ + 322844) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olb;
-			    *(nint*)(typ + 322872) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olc;
-			    *(nint*)(typ + 322900) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.old;
-			    *(nint*)(typ + 322928) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ole;
-			    *(nint*)(typ + 322956) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olf;
-			    *(nint*)(typ + 322984) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olg;
-			    *(nint*)(typ + 323012) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olh;
-			    *(nint*)(typ + 323040) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oli;
-			    *(nint*)(typ + 323068) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olj;
-			    *(nint*)(typ + 323096) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olk;
-			    *(nint*)(typ + 323124) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oll;
-			    *(nint*)(typ + 323152) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olm;
-			    *(nint*)(typ + 323180) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oln;
-			    *(nint*)(typ + 323208) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olo;
-			    *(nint*)(typ + 323236) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olp;
+                nint data = NativeBlock.data;
+			    *(nint*)(data + 322732) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okx;
+			    *(nint*)(data + 322760) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oky;
+			    *(nint*)(data + 322788) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okz;
+			    *(nint*)(data + 322816) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ola;
+			    *(nint*)(data + 322844) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olb;
+			    *(nint*)(data + 322872) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olc;
+			    *(nint*)(data + 322900) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.old;
+			    *(nint*)(data + 322928) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ole;
+			    *(nint*)(data + 322956) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olf;
+			    *(nint*)(data + 322984) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olg;
+			    *(nint*)(data + 323012) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olh;
+			    *(nint*)(data + 323040) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oli;
+			    *(nint*)(data + 323068) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olj;
+			    *(nint*)(data + 323096) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olk;
+			    *(nint*)(data + 323124) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oll;
+			    *(nint*)(data + 323152) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olm;
+			    *(nint*)(data + 323180) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oln;
+			    *(nint*)(data + 323208) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olo;
+			    *(nint*)(data + 323236) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olp;
             }
 		}
 

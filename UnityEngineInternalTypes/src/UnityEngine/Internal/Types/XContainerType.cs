@@ -12,18 +12,18 @@ namespace UnityEngine.Internal.Types {
 		/// </summary>
 		public XContainerType() {
             unsafe {
-                nint typ = NativeBlock.data;
-			    *(nint*)(typ + 323264) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olq;
-			    *(nint*)(typ + 323292) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olr;
-			    *(nint*)(typ + 323320) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ols;
-			    *(nint*)(typ + 323348) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olt;
-			    *(nint*)(typ + 323376) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olu;
-			    *(nint*)(typ + 323404) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olv;
-			    *(nint*)(typ + 323432) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olw;
-			    *(nint*)(typ + 323460) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olx;
-			    *(nint*)(typ + 323488) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oly;
-			    *(nint*)(typ + 323516) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olz;
-			    *(nint*)(typ + 323544) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oma;
+                nint data = NativeBlock.data;
+			    *(nint*)(data + 323264) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olq;
+			    *(nint*)(data + 323292) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olr;
+			    *(nint*)(data + 323320) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ols;
+			    *(nint*)(data + 323348) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olt;
+			    *(nint*)(data + 323376) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olu;
+			    *(nint*)(data + 323404) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olv;
+			    *(nint*)(data + 323432) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olw;
+			    *(nint*)(data + 323460) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olx;
+			    *(nint*)(data + 323488) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oly;
+			    *(nint*)(data + 323516) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.olz;
+			    *(nint*)(data + 323544) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oma;
             }
 		}
 		

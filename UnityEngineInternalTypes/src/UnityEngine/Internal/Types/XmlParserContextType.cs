@@ -19,27 +19,27 @@ namespace UnityEngine.Internal.Types {
                 // The offsets are absolute within the shared block. The next binding,
                 // XmlReaderType, starts at 316208, one 28-byte stride after the last slot here, so
                 // adding or removing a slot shifts every later range.
-                nint typ = NativeBlock.data;
-                *(nint*)(typ + 315648) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserBaseUri;
-                *(nint*)(typ + 315676) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserDocTypeName;
-                *(nint*)(typ + 315704) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserEncoding;
-                *(nint*)(typ + 315732) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserInternalSubset;
-                *(nint*)(typ + 315760) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserNamespaceManager;
-                *(nint*)(typ + 315788) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserNameTable;
-                *(nint*)(typ + 315816) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserPublicId;
-                *(nint*)(typ + 315844) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserSystemId;
-                *(nint*)(typ + 315872) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserXmlLang;
-                *(nint*)(typ + 315900) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserXmlSpace;
-                *(nint*)(typ + 315928) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserBaseUri;
-                *(nint*)(typ + 315956) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserDocTypeName;
-                *(nint*)(typ + 315984) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserEncoding;
-                *(nint*)(typ + 316012) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserInternalSubset;
-                *(nint*)(typ + 316040) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserNamespaceManager;
-                *(nint*)(typ + 316068) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserNameTable;
-                *(nint*)(typ + 316096) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserPublicId;
-                *(nint*)(typ + 316124) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserSystemId;
-                *(nint*)(typ + 316152) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserXmlLang;
-                *(nint*)(typ + 316180) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserXmlSpace;
+                nint data = NativeBlock.data;
+                *(nint*)(data + 315648) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserBaseUri;
+                *(nint*)(data + 315676) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserDocTypeName;
+                *(nint*)(data + 315704) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserEncoding;
+                *(nint*)(data + 315732) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserInternalSubset;
+                *(nint*)(data + 315760) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserNamespaceManager;
+                *(nint*)(data + 315788) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserNameTable;
+                *(nint*)(data + 315816) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserPublicId;
+                *(nint*)(data + 315844) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserSystemId;
+                *(nint*)(data + 315872) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserXmlLang;
+                *(nint*)(data + 315900) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.GetParserXmlSpace;
+                *(nint*)(data + 315928) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserBaseUri;
+                *(nint*)(data + 315956) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserDocTypeName;
+                *(nint*)(data + 315984) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserEncoding;
+                *(nint*)(data + 316012) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserInternalSubset;
+                *(nint*)(data + 316040) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserNamespaceManager;
+                *(nint*)(data + 316068) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserNameTable;
+                *(nint*)(data + 316096) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserPublicId;
+                *(nint*)(data + 316124) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserSystemId;
+                *(nint*)(data + 316152) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserXmlLang;
+                *(nint*)(data + 316180) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.SetParserXmlSpace;
             }
 		}
 

@@ -8,10 +8,10 @@ namespace UnityEngine.Internal.Types {
 	public sealed class XmlResolverType : NativeTypeBinding {
 		public XmlResolverType() {
             unsafe {
-			    nint typ = NativeBlock.data;
-			    *(nint*)(typ + 319680) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ogs;
-			    *(nint*)(typ + 319708) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ogt;
-			    *(nint*)(typ + 319736) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ogu;
+			    nint data = NativeBlock.data;
+			    *(nint*)(data + 319680) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ogs;
+			    *(nint*)(data + 319708) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ogt;
+			    *(nint*)(data + 319736) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ogu;
             }
 		}
 		

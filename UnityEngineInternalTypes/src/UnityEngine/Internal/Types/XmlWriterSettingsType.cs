@@ -15,35 +15,35 @@ namespace UnityEngine.Internal.Types {
         public XmlWriterSettingsType() {
             unsafe {
                 // Slot k lives at 321948 + k * 28; for example, k = 27 gives 322704.
-                nint typ = NativeBlock.data;
-                *(nint*)(typ + 321948) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojv;
-                *(nint*)(typ + 321976) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojw;
-                *(nint*)(typ + 322004) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojx;
-                *(nint*)(typ + 322032) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojy;
-                *(nint*)(typ + 322060) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojz;
-                *(nint*)(typ + 322088) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oka;
-                *(nint*)(typ + 322116) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okb;
-                *(nint*)(typ + 322144) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okc;
-                *(nint*)(typ + 322172) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okd;
-                *(nint*)(typ + 322200) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oke;
-                *(nint*)(typ + 322228) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okf;
-                *(nint*)(typ + 322256) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okg;
-                *(nint*)(typ + 322284) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okh;
-                *(nint*)(typ + 322312) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oki;
-                *(nint*)(typ + 322340) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okj;
-                *(nint*)(typ + 322368) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okk;
-                *(nint*)(typ + 322396) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okl;
-                *(nint*)(typ + 322424) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okm;
-                *(nint*)(typ + 322452) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okn;
-                *(nint*)(typ + 322480) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oko;
-                *(nint*)(typ + 322508) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okp;
-                *(nint*)(typ + 322536) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okq;
-                *(nint*)(typ + 322564) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okr;
-                *(nint*)(typ + 322592) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oks;
-                *(nint*)(typ + 322620) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okt;
-                *(nint*)(typ + 322648) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oku;
-                *(nint*)(typ + 322676) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okv;
-                *(nint*)(typ + 322704) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okw;
+                nint data = NativeBlock.data;
+                *(nint*)(data + 321948) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojv;
+                *(nint*)(data + 321976) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojw;
+                *(nint*)(data + 322004) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojx;
+                *(nint*)(data + 322032) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojy;
+                *(nint*)(data + 322060) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.ojz;
+                *(nint*)(data + 322088) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oka;
+                *(nint*)(data + 322116) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okb;
+                *(nint*)(data + 322144) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okc;
+                *(nint*)(data + 322172) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okd;
+                *(nint*)(data + 322200) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oke;
+                *(nint*)(data + 322228) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okf;
+                *(nint*)(data + 322256) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okg;
+                *(nint*)(data + 322284) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okh;
+                *(nint*)(data + 322312) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oki;
+                *(nint*)(data + 322340) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okj;
+                *(nint*)(data + 322368) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okk;
+                *(nint*)(data + 322396) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okl;
+                *(nint*)(data + 322424) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okm;
+                *(nint*)(data + 322452) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okn;
+                *(nint*)(data + 322480) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oko;
+                *(nint*)(data + 322508) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okp;
+                *(nint*)(data + 322536) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okq;
+                *(nint*)(data + 322564) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okr;
+                *(nint*)(data + 322592) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oks;
+                *(nint*)(data + 322620) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okt;
+                *(nint*)(data + 322648) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.oku;
+                *(nint*)(data + 322676) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okv;
+                *(nint*)(data + 322704) = (nint)(delegate*<long,long*,long>)&ExpressionFactoryBridge.okw;
             }
 		}
 		
