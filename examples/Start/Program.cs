@@ -25,7 +25,7 @@ static class Program {
 		// The engine's table, and the glue's descriptors as the engine loads them.
 		NativeBlock.data = (nint)NativeMemory.AllocZeroed(460000);
 		Load("UnityEngineInternalTypes", UnityEngine.Internal.UnityTypeHandles.GetUnityType);
-		Load("003 Interop", interop::UnityEngine.Internal.UnityTypeHandles.GetUnityType);
+		Load("Interop", interop::UnityEngine.Internal.UnityTypeHandles.GetUnityType);
 		Load("004 Xbox LIVE", UnityEngine.Internal.UnityTypeFactory.GetUnityType);
 		Load("005 collections", UnityEngine.Internal.TypeHandleFactory.GetUnityType);
 

@@ -6,7 +6,6 @@ using UnityEngine.Internal.Types;
 using Interop;
 using ZalsaNo;
 using ZalsaNo.Models;
-using __n0b3ddcca6940037450863792 = UnityEngine.Internal.Types.NativeTypeBinding;
 
 namespace Interop {
     /// <summary>
@@ -46,61 +45,61 @@ namespace UnityEngine.Internal {
                 // keeps the descriptor alive until GCHandle.FromIntPtr(ptr).Free() is called on
                 // it. Calling twice with the same id gives two distinct handles to two separate
                 // objects.
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor895()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor895()));
             case 896:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor896()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor896()));
             case 897:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor897()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor897()));
             case 898:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor898()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor898()));
             case 899:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor899()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor899()));
             case 900:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor900()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor900()));
             case 901:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor901()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor901()));
             case 902:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor902()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor902()));
             case 903:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor903()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor903()));
             case 904:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor904()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor904()));
             case 905:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor905()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor905()));
             case 906:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor906()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor906()));
             case 907:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor907()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor907()));
             case 908:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor908()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor908()));
             case 909:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor909()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor909()));
             case 910:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor910()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor910()));
             case 911:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor911()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor911()));
             case 912:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor912()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor912()));
             case 913:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor913()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor913()));
             case 914:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor914()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor914()));
             case 915:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor915()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor915()));
             case 916:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor916()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor916()));
             case 917:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor917()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor917()));
             case 918:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.UnityTypeDescriptor918()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.UnityTypeDescriptor918()));
             case 919:
                 // From this id on, the descriptors describe the analytics library's own types
                 // rather than the Interop script types.
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.ApiTypeDescriptor()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.ApiTypeDescriptor()));
             case 920:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.GenderTypeDescriptor()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.GenderTypeDescriptor()));
             case 921:
-                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)new UnityEngine.Internal.Types.ParameterTypeDescriptor()));
+                return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.ParameterTypeDescriptor()));
             }
         }
     }
@@ -124,7 +123,7 @@ namespace UnityEngine.Internal.Types {
     /// return an object of exactly the type that GetSystemType reports, so any change to one
     /// override must be mirrored in the other.
     /// </summary>
-    public sealed class UnityTypeDescriptor895 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor895 : NativeTypeBinding {
         public override object CreateInstance() {
             // The (System.UIntPtr) cast fixes the argument type, so the constructor overload
             // taking a UIntPtr is the one chosen here. The instance is built from a zero pointer
@@ -141,7 +140,7 @@ namespace UnityEngine.Internal.Types {
     /// This descriptor overrides only GetSystemType. CreateInstance comes from the base class
     /// unchanged, so no ScriptTypeNested instance is built here.
     /// </summary>
-    public sealed class UnityTypeDescriptor896 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor896 : NativeTypeBinding {
         public UnityTypeDescriptor896() {}
 
         public override System.Type GetSystemType() {
@@ -151,7 +150,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor897 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor897 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType02((System.UIntPtr) 0);
         }
@@ -161,7 +160,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor898 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor898 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType03((System.UIntPtr) 0);
         }
@@ -171,7 +170,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor899 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor899 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType04((System.UIntPtr) 0);
         }
@@ -181,7 +180,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor900 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor900 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType05((System.UIntPtr) 0);
         }
@@ -191,7 +190,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor901 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor901 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType06((System.UIntPtr) 0);
         }
@@ -201,7 +200,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor902 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor902 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType07((System.UIntPtr) 0);
         }
@@ -211,7 +210,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor903 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor903 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType08((System.UIntPtr) 0);
         }
@@ -221,7 +220,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor904 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor904 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType09((System.UIntPtr) 0);
         }
@@ -231,7 +230,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor905 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor905 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType10((System.UIntPtr) 0);
         }
@@ -241,7 +240,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor906 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor906 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType11((System.UIntPtr) 0);
         }
@@ -255,7 +254,7 @@ namespace UnityEngine.Internal.Types {
     /// An enum has no UIntPtr constructor, so this descriptor supplies only the type, and
     /// CreateInstance is inherited.
     /// </summary>
-    public sealed class UnityTypeDescriptor907 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor907 : NativeTypeBinding {
         public UnityTypeDescriptor907() {}
 
         public override System.Type GetSystemType() {
@@ -263,7 +262,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor908 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor908 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType12((System.UIntPtr) 0);
         }
@@ -277,13 +276,13 @@ namespace UnityEngine.Internal.Types {
     /// The described type is an interface, which cannot be instantiated, so only GetSystemType is
     /// overridden.
     /// </summary>
-    public sealed class UnityTypeDescriptor909 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor909 : NativeTypeBinding {
         public override System.Type GetSystemType() {
             return typeof(Interop.IInteropCallbacks);
         }
     }
 
-    public sealed class UnityTypeDescriptor910 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor910 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType14((System.UIntPtr) 0);
         }
@@ -293,7 +292,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor911 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor911 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType15((System.UIntPtr) 0);
         }
@@ -303,7 +302,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor912 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor912 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType16((System.UIntPtr) 0);
         }
@@ -313,7 +312,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor913 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor913 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType17((System.UIntPtr) 0);
         }
@@ -323,7 +322,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor914 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor914 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType18((System.UIntPtr) 0);
         }
@@ -333,7 +332,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor915 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor915 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType19((System.UIntPtr) 0);
         }
@@ -343,7 +342,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor916 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor916 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType20((System.UIntPtr) 0);
         }
@@ -357,7 +356,7 @@ namespace UnityEngine.Internal.Types {
     /// The explicit empty constructor matches the public parameterless constructor that C# would
     /// otherwise generate, so removing it changes nothing about how the descriptor is created.
     /// </summary>
-    public sealed class UnityTypeDescriptor917 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor917 : NativeTypeBinding {
         public UnityTypeDescriptor917() {}
 
         public override object CreateInstance() {
@@ -369,7 +368,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class UnityTypeDescriptor918 : __n0b3ddcca6940037450863792 {
+    public sealed class UnityTypeDescriptor918 : NativeTypeBinding {
         public override object CreateInstance() {
             return new ScriptType22((System.UIntPtr) 0);
         }
@@ -383,7 +382,7 @@ namespace UnityEngine.Internal.Types {
     /// Reached through id 919. The instance is built with a zero UIntPtr in the same way as the
     /// script types.
     /// </summary>
-    public sealed class ApiTypeDescriptor : __n0b3ddcca6940037450863792 {
+    public sealed class ApiTypeDescriptor : NativeTypeBinding {
         public override object CreateInstance() {
             return new Api((System.UIntPtr) 0);
         }
@@ -397,7 +396,7 @@ namespace UnityEngine.Internal.Types {
     /// Reached through id 920. Gender is an enum, so only its type is reported, and CreateInstance
     /// is inherited from the base.
     /// </summary>
-    public sealed class GenderTypeDescriptor : __n0b3ddcca6940037450863792 {
+    public sealed class GenderTypeDescriptor : NativeTypeBinding {
         public GenderTypeDescriptor() {}
 
         public override System.Type GetSystemType() {
@@ -409,7 +408,7 @@ namespace UnityEngine.Internal.Types {
     /// Reached through id 921. GetSystemType names ZalsaNo.Models.Parameter, so the Parameter
     /// built in CreateInstance must resolve to that same type through the file's using directives.
     /// </summary>
-    public sealed class ParameterTypeDescriptor : __n0b3ddcca6940037450863792 {
+    public sealed class ParameterTypeDescriptor : NativeTypeBinding {
         public override object CreateInstance() {
             return new Parameter((System.UIntPtr) 0);
         }

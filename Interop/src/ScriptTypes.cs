@@ -1,4 +1,4 @@
-// The script types and the analytics library's types that 003's descriptors describe. Nothing in
+// The script types and the analytics library's types that the Interop descriptors describe. Nothing in
 // the project calls more of them than the (UIntPtr) constructor each descriptor calls.
 using System;
 
