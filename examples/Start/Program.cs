@@ -26,7 +26,7 @@ static class Program {
 		NativeBlock.data = (nint)NativeMemory.AllocZeroed(460000);
 		Load("UnityEngineInternalTypes", UnityEngine.Internal.UnityTypeHandles.GetUnityType);
 		Load("Interop", interop::UnityEngine.Internal.UnityTypeHandles.GetUnityType);
-		Load("004 Xbox LIVE", UnityEngine.Internal.UnityTypeFactory.GetUnityType);
+		Load("Xbox LIVE", UnityEngine.Internal.UnityTypeFactory.GetUnityType);
 		Load("005 collections", UnityEngine.Internal.TypeHandleFactory.GetUnityType);
 
 		// The engine's scene holds the plugin manager; location is on and the engine handles the back key.

@@ -1,7 +1,6 @@
 using System;
 using XboxLIVE.Model;
 using System.Runtime.InteropServices;
-using UnityTypeInfo = UnityEngine.Internal.Types.NativeTypeBinding;
 namespace UnityEngine.Internal {
     public static class UnityTypeFactory {
         /// <summary>
@@ -91,7 +90,7 @@ namespace UnityEngine.Internal.Types{
 	/// Each wrapper is built around UIntPtr.Zero, so a newly created instance holds no native
 	/// object until the engine supplies one.
 	/// </summary>
-	public sealed  class AchievementTypeInfo:UnityTypeInfo
+	public sealed  class AchievementTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.Model.Achievement(UIntPtr.Zero);
@@ -103,9 +102,9 @@ namespace UnityEngine.Internal.Types{
     
 	/// <summary>
 	/// Enum types get no CreateInstance override here, so instance creation comes from whatever the
-	/// UnityTypeInfo base class does.
+	/// NativeTypeBinding base class does.
 	/// </summary>
-	public sealed  class DialogBehaviorTypeInfo:UnityTypeInfo
+	public sealed  class DialogBehaviorTypeInfo:NativeTypeBinding
 	{
 		public DialogBehaviorTypeInfo()
 		{
@@ -116,7 +115,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class ErrorTypeInfo:UnityTypeInfo
+	public sealed  class ErrorTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.Model.Error(UIntPtr.Zero);
@@ -126,7 +125,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class LeaderboardTypeInfo:UnityTypeInfo
+	public sealed  class LeaderboardTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.Model.Leaderboard(UIntPtr.Zero);
@@ -136,7 +135,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class LeaderboardAggregationMethodTypeInfo:UnityTypeInfo
+	public sealed  class LeaderboardAggregationMethodTypeInfo:NativeTypeBinding
 	{
 		public LeaderboardAggregationMethodTypeInfo()
 		{
@@ -147,7 +146,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class LeaderboardMetadataTypeInfo:UnityTypeInfo
+	public sealed  class LeaderboardMetadataTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.Model.LeaderboardMetadata(UIntPtr.Zero);
@@ -157,7 +156,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class LeaderboardScoreTypeInfo:UnityTypeInfo
+	public sealed  class LeaderboardScoreTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.Model.LeaderboardScore(UIntPtr.Zero);
@@ -171,7 +170,7 @@ namespace UnityEngine.Internal.Types{
 	/// This entry maps id 2033 to the UnityXBL type itself, while ids 2034 through 2042 map to
 	/// types nested inside it.
 	/// </summary>
-	public sealed  class UnityXblTypeInfo:UnityTypeInfo
+	public sealed  class UnityXblTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.UnityXBL(UIntPtr.Zero);
@@ -181,7 +180,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class AchievementsFetchedResultTypeInfo:UnityTypeInfo
+	public sealed  class AchievementsFetchedResultTypeInfo:NativeTypeBinding
 	{
 		public AchievementsFetchedResultTypeInfo()
 		{
@@ -194,7 +193,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class LeaderboardFetchedResultTypeInfo:UnityTypeInfo
+	public sealed  class LeaderboardFetchedResultTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.UnityXBL.LeaderboardFetchedResult(UIntPtr.Zero);
@@ -204,7 +203,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class LeaderboardsFetchedResultTypeInfo:UnityTypeInfo
+	public sealed  class LeaderboardsFetchedResultTypeInfo:NativeTypeBinding
 	{
 		public LeaderboardsFetchedResultTypeInfo()
 		{
@@ -221,7 +220,7 @@ namespace UnityEngine.Internal.Types{
 	/// LicenseStatus and SignedInStatus, like the two enums above, only report their system type
 	/// and have no CreateInstance override.
 	/// </summary>
-	public sealed  class LicenseStatusTypeInfo:UnityTypeInfo
+	public sealed  class LicenseStatusTypeInfo:NativeTypeBinding
 	{
 		public LicenseStatusTypeInfo()
 		{
@@ -232,7 +231,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class PostLeaderboardScoreResultTypeInfo:UnityTypeInfo
+	public sealed  class PostLeaderboardScoreResultTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.UnityXBL.PostLeaderboardScoreResult(UIntPtr.Zero);
@@ -242,7 +241,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class SignedInStatusTypeInfo:UnityTypeInfo
+	public sealed  class SignedInStatusTypeInfo:NativeTypeBinding
 	{
 		public SignedInStatusTypeInfo()
 		{
@@ -253,7 +252,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class SignInResultTypeInfo:UnityTypeInfo
+	public sealed  class SignInResultTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.UnityXBL.SignInResult(UIntPtr.Zero);
@@ -267,7 +266,7 @@ namespace UnityEngine.Internal.Types{
 	/// The created and reported type is UnlockAchivementResult, spelled as it is declared, while
 	/// this class uses the Achievement spelling.
 	/// </summary>
-	public sealed  class UnlockAchievementResultTypeInfo:UnityTypeInfo
+	public sealed  class UnlockAchievementResultTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.UnityXBL.UnlockAchivementResult(UIntPtr.Zero);
@@ -277,7 +276,7 @@ namespace UnityEngine.Internal.Types{
 		}
 	}
     
-	public sealed  class XblResultTypeInfo:UnityTypeInfo
+	public sealed  class XblResultTypeInfo:NativeTypeBinding
 	{
 		public override object CreateInstance(){
 			return new global::XboxLIVE.UnityXBL.XBLResult(UIntPtr.Zero);

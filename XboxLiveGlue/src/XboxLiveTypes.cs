@@ -1,4 +1,4 @@
-// The Xbox LIVE wrapper's types that 004's descriptors describe, beside the two enums 004 already
+// The Xbox LIVE wrapper's types that the Xbox LIVE descriptors describe, beside the two enums UnityTypeFactory.cs already
 // holds. Nothing in the project calls more of them than the (UIntPtr) constructor each descriptor calls.
 using System;
 
