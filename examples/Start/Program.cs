@@ -27,7 +27,7 @@ static class Program {
 		Load("UnityEngineInternalTypes", UnityEngine.Internal.UnityTypeHandles.GetUnityType);
 		Load("Interop", interop::UnityEngine.Internal.UnityTypeHandles.GetUnityType);
 		Load("Xbox LIVE", UnityEngine.Internal.UnityTypeFactory.GetUnityType);
-		Load("005 collections", UnityEngine.Internal.TypeHandleFactory.GetUnityType);
+		Load("collections", UnityEngine.Internal.TypeHandleFactory.GetUnityType);
 
 		// The engine's scene holds the plugin manager; location is on and the engine handles the back key.
 		var manager = new SkynestManager();

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using __n0b3ddcca6940037450863792 = UnityEngine.Internal.Types.NativeTypeBinding;
 namespace UnityEngine.Internal {
     public static class TypeHandleFactory {
         public static IntPtr GetUnityType(int id) {
@@ -17,7 +16,7 @@ namespace UnityEngine.Internal {
     }
 }
 namespace UnityEngine.Internal.Types {
-    public sealed class ArrayListType : __n0b3ddcca6940037450863792 {
+    public sealed class ArrayListType : NativeTypeBinding {
         public override System.Object CreateInstance() {
             // Capacity zero allocates no storage until the first add.
             return new System.Collections.ArrayList(0);
@@ -27,7 +26,7 @@ namespace UnityEngine.Internal.Types {
             return typeof(System.Collections.ArrayList);
         }
     }
-    public sealed class HashtableType : __n0b3ddcca6940037450863792 {
+    public sealed class HashtableType : NativeTypeBinding {
         public override System.Object CreateInstance() {
             return new System.Collections.Hashtable(0);
         }
