@@ -1,4 +1,14 @@
-using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.Linq.Expressions;using global::System.Runtime.InteropServices;using global::UnityEngine;namespace UnityEngine.Internal{public static partial class ExpressionFactoryBridge{public static unsafe long CreateExclusiveOrWithMethod(long instance,long* args){return global::WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Linq.Expressions.Expression.ExclusiveOr(((global::System.Linq.Expressions.Expression)global::WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])),((global::System.Linq.Expressions.Expression)global::WinRTBridge.GCHandledObjects.GCHandleToObject(args[1])),((global::System.Reflection.MethodInfo)global::WinRTBridge.GCHandledObjects.GCHandleToObject(args[2]))));}
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Linq.Expressions;
+using global::System.Runtime.InteropServices;
+using global::UnityEngine;
+
+namespace UnityEngine.Internal{
+public static partial class ExpressionFactoryBridge{
+public static unsafe long CreateExclusiveOrWithMethod(long instance,long* args){return global::WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Linq.Expressions.Expression.ExclusiveOr(((global::System.Linq.Expressions.Expression)global::WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])),((global::System.Linq.Expressions.Expression)global::WinRTBridge.GCHandledObjects.GCHandleToObject(args[1])),((global::System.Reflection.MethodInfo)global::WinRTBridge.GCHandledObjects.GCHandleToObject(args[2]))));}
 /// <summary>
 /// Each static factory entry ignores instance. The operands are GC handles in consecutive 8-byte
 /// slots, left operand first. The result is a new handle to the built node, which the caller holds.
@@ -229,4 +239,5 @@ public static unsafe long CreateUnaryWithMethod(long instance,long* args){return
 /// The member handle is in slot 0 and a pinned array of MemberBinding values is in slot 1.
 /// </summary>
 public static unsafe long CreateMemberMemberBind(long instance,long* args){return global::WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Linq.Expressions.Expression.MemberBind(((global::System.Reflection.MemberInfo)global::WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])),((global::System.Linq.Expressions.MemberBinding[])global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[1]))));}
-}}
+}
+}
